@@ -5,9 +5,7 @@ using System.Data;
 using LiveCharts.Wpf;
 using Microsoft.EntityFrameworkCore;
 using MySql.Data.MySqlClient;
-using zenroRia.Logic;
 using zenroRia.Models;
-using zenroRia.Setup;
 
 namespace zenroRia.Database
 {

@@ -9,7 +9,7 @@ using zenroRia.Models;
 
 namespace zenroRia.Database
 {
-   public class InvoiceDatabase : IInvoiceRepository
+   public partial class InvoiceDatabase : IInvoiceRepository
     {
 
         /// <summary>

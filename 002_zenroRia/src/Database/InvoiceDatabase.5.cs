@@ -3,11 +3,10 @@ using zenroRia.Models;
 using Microsoft.EntityFrameworkCore;
 using Mysqlx.Crud;
 using System.Data;
-using UtilityLibrary;
 
 namespace zenroRia.Database
 {
-    public class InvoiceDatabase : IInvoiceRepository
+    public partial class InvoiceDatabase : IInvoiceRepository
     {
         public async Task<List<InvoiceModel>> GetInvoicesByCompanyAsync(int companyId, int page, DateTime? from = null, DateTime? till = null, int? year = null)
         {

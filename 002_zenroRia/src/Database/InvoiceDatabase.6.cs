@@ -1,6 +1,5 @@
 using zenroRia.IRepositories;
 using zenroRia.Models;
-using zenroRia.TritonApi;
 using Microsoft.EntityFrameworkCore;
 using MySqlConnector;
 using System;

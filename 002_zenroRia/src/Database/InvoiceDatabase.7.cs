@@ -1,9 +1,6 @@
 using zenroRia.IRepositories;
 using zenroRia.Models;
 using Microsoft.EntityFrameworkCore;
-using MyDataConnector.Database.DataContext;
-using MyDataConnector.Database.Extensions;
-using MyDataConnector.Database.Models;
 using System.Transactions;
 
 namespace zenroRia.Database

@@ -1,6 +1,5 @@
 using zenroRia.IRepositories;
 using zenroRia.Models;
-using zenroRia.Repositories;
 using zenroRia.Services;
 using System;
 using System.Collections.Generic;

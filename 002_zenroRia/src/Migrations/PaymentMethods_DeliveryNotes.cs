@@ -7,6 +7,11 @@ namespace zenroRia.Migrations
     public partial class PaymentMethods_DeliveryNotes : Migration
     {
         /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             // The foreign key from Invoices to the delivery note headers goes first, because MySQL

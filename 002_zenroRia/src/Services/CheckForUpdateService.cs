@@ -1,4 +1,3 @@
-using zenroRia.Interfaces;
 using zenroRia.Models;
 using System.Diagnostics;
 using System.Net;

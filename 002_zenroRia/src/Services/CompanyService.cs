@@ -1,4 +1,3 @@
-using zenroRia.Interfaces;
 using zenroRia.IRepositories;
 using zenroRia.Models;
 

@@ -11,7 +11,7 @@ namespace zenroRia.Services
     {
         public static string _id;
         
-        public static string DescriptionAttr<T>(T source)
+        public static string DescriptionAttr<T>(this T source)
         {
             FieldInfo fi = source.GetType().GetField(source.ToString());
 

@@ -34,7 +34,7 @@ namespace zenroRia.Services
         public EpayRequestService(CompanyModel company, string terminalId, string apiKey)
         {
 
-            if (company.AppEnvironment == AppEnvironment.Testing)
+            if (company.AppEnvironment == AppEnvironment.Development)
             {
 
                 _url = "https://webecr-test.epayworldwide.com/";

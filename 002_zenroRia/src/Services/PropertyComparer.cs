@@ -1,12 +1,7 @@
-using zenroRia.Helpers;
-using zenroRia.LS;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using zenroRia.Models;
-using zenroRia.Models.MyData;
-using zenroRia.Models.myDataData;
-using Enum;
 using Microsoft.Win32;
 
 namespace zenroRia.Services

@@ -32,7 +32,7 @@ namespace zenroRia.Services
 
         public ProviderRequestService(CompanyModel company)
         {
-            URL = company.AppEnvironment == Enum.AppEnvironment.beta ? "https://beta-account.parochos.gr/" : "https://account.parochos.gr/";
+            URL = company.AppEnvironment == AppEnvironment.Development ? "https://beta-account.parochos.gr/" : "https://account.parochos.gr/";
             _client = new HttpClient();
             _company = company;
             _client.BaseAddress = new Uri(URL);

@@ -49,7 +49,7 @@ namespace zenroRia.Services
             _secret = EncryptionService.Decrypt(_company.Secret);
 
             // Any AppEnvironment other than these two leaves every URL null.
-            if (company.AppEnvironment == AppEnvironment.Sandbox)
+            if (company.AppEnvironment == AppEnvironment.Development)
             {
                 _urlAccounts = "https://demo-accounts.vivapayments.com";
                 _urlApi = "https://demo-api.vivapayments.com";

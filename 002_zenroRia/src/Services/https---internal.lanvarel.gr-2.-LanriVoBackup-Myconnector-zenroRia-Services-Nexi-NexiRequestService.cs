@@ -36,7 +36,7 @@ namespace zenroRia.Services
         /// </summary>
         public NexiRequestService(CompanyModel company, string terminalId, string apiKey)
         {
-            if (company.AppEnvironment == AppEnvironment.Test)
+            if (company.AppEnvironment == AppEnvironment.Development)
             {
                 _url = "";
                 _username = "";

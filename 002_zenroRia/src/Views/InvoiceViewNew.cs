@@ -7,13 +7,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using zenroRia.Models;
-using zenroRia.Classes;
 using System.Threading.Tasks;
 using System.Net.Http;
 using System.IO;
-using zenroRia.Data;
 using zenroRia.Services;
-using zenroRia.Models.MyData;
 using zenroRia.Models.json;
 
 namespace zenroRia.Views
@@ -549,7 +546,7 @@ namespace zenroRia.Views
                             {
                                 nspCodeParochos nspCodeParochosP = (nspCodeParochos)incomeClassification.nspCode;
 
-                                if (nspCodeParochosP != nspCodeParochos.none)
+                                if (nspCodeParochosP != 0)
                                 {
 
                                     nspCodeParochosStr = nspCodeParochosP.DescriptionAttr();

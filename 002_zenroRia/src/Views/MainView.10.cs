@@ -1,13 +1,9 @@
 using zenroRia.Models;
-using zenroRia.Repositories;
-using zenroRia.Service;
 using zenroRia.Views;
-using zenroRia.Views.MainDataViews;
 using Microsoft.Extensions.Logging;
 using Newtonsoft.Json;
 using System.Drawing.Drawing2D;
 using System.ServiceProcess;
-using static zenroRia.Service.eDataTransactionService;
 using CheckBox = System.Windows.Forms.CheckBox;
 using ComboBox = System.Windows.Forms.ComboBox;
 using ContextMenuStrip = System.Windows.Forms.ContextMenuStrip;

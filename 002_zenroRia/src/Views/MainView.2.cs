@@ -1,25 +1,21 @@
 using zenroRia.Database;
-using zenroRia.Helpers;
 using zenroRia.Models;
 using zenroRia.Models.json;
 using zenroRia.Services;
 using zenroRia.Views;
 using LiveCharts;
-using LiveCharts.Defaults;
 using LiveCharts.Wpf;
 using Microsoft.IdentityModel.Tokens;
 using Microsoft.VisualBasic.Devices;
 using MySqlX.XDevAPI.Relational;
 using Newtonsoft.Json;
 using QRCoder;
-using static MySqlX.XDevAPI.Common.ExceptionMessages;
 using Microsoft.VisualBasic;
 using System.Text.Json;
 using System.ServiceProcess;
 using System.Xml.Linq;
 using ClosedXML;
 using System.Text.RegularExpressions;
-using MySqlBackup;
 using ClosedXML.Excel;
 using zenroRia.Properties;
 namespace zenroRia.Views
@@ -76,7 +72,7 @@ namespace zenroRia.Views
                     // status.
                     if (isFileParochos(content))
                     {
-                        if (selectedCompany.Provider != Provider.MyData)
+                        if (selectedCompany.Provider != Provider.None)
                         {
                         //handle parochos
                         byte[] body = new byte[] { };
@@ -91,7 +87,7 @@ namespace zenroRia.Views
                         string returnXMl = _services.InvoiceService.SendInvoiceToMyDataTCP(selectedCompany, invoices[i], withHolding);
 
                         //update database
-                        long? mark = 0;
+                        long mark = 0;
                         string invoiceUid = "";
                         string qrUrl = "";
                         try
@@ -179,7 +175,7 @@ namespace zenroRia.Views
                 {
                     if (isFileParochos(content))
                     {
-                        if (selectedCompany.Provider != Provider.MyData)
+                        if (selectedCompany.Provider != Provider.None)
                         {
                             //handle parochos
                             byte[] body = new byte[] { };
@@ -195,7 +191,7 @@ namespace zenroRia.Views
 
                         //update database
 
-                        long? mark = 0;
+                        long mark = 0;
                         string invoiceUid = "";
                         string qrUrl = "";
                         try
@@ -250,7 +246,7 @@ namespace zenroRia.Views
             {
                 selectedCompany = _companies.FirstOrDefault(x => x.LegacyId == CustomToolsService.SafeInt(client.Company));
             }
-            if (selectedCompany.Provider != Provider.MyData)
+            if (selectedCompany.Provider != Provider.None)
             {
                 List<InvoiceModel> invoices = new List<InvoiceModel>();
                 List<string> systemIds = getExternalSystemIds(content);

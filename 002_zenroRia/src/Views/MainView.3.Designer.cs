@@ -1,4 +1,3 @@
-using zenroRia.Controls.Components;
 using System.Drawing;
 using System.Windows.Forms;
 

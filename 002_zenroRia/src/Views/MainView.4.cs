@@ -1,7 +1,5 @@
 using zenroRia.Models;
 using zenroRia.Services;
-using zenroRia.Types;
-using MyDataModel;
 using System;
 using System.Data;
 using System.Diagnostics;
@@ -12,12 +10,11 @@ using System.Reflection;
 using ClosedXML.Excel;
 using System.Collections.Generic;
 using Microsoft.Win32;
+using SaveFileDialog = System.Windows.Forms.SaveFileDialog;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using Newtonsoft.Json.Linq;
 using System.Threading;
 using System.IO.Compression;
-using zenroRia.Enums;
-using zenroRia.Interfaces;
 using static QRCoder.PayloadGenerator;
 using System.Windows.Media;
 

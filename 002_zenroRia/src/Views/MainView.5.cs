@@ -22,7 +22,6 @@ using zenroRia.Services;
 using System.Threading;
 using System.Threading.Tasks;
 using System.ServiceProcess;
-using zenroRia.Resources;
 using zenroRia.melrevex;
 
 namespace zenroRia.Views
@@ -293,7 +292,7 @@ namespace zenroRia.Views
                     fileType5(lines, type, client);
                     break;
                 case 7:
-                    await fileType7(comp, lines, client);
+                    await ProcessLegacyPaymentStatus(client, lines, comp);
                     break;
                 case 8:
                     await fileType8(comp, lines, client);

@@ -2,11 +2,8 @@ using ClosedXML.Excel;
 using zenroRia.Database;
 using zenroRia.Models;
 using zenroRia.Models.json;
-using zenroRia.Resources;
 using zenroRia.Services;
 using LiveCharts;
-using LiveCharts.Configurations;
-using LiveCharts.Defaults;
 using LiveCharts.WinForms;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.EntityFrameworkCore;
@@ -36,7 +33,7 @@ namespace zenroRia.Views
         {
             string[] ServerListFolder;
             CompanyModel currentCompany = _companies.FirstOrDefault(x => x.LegacyId == CustomToolsService.SafeInt(client.Company));
-            ServerListFolder = GetFileNamesFromFolder(currentCompany);
+            ServerListFolder = GetFileNamesFromFolder(currentCompany).ToArray();
             foreach (string filename in ServerListFolder)
             {
                 continue; //taken care by fimas sender
@@ -361,8 +358,8 @@ namespace zenroRia.Views
                 BackupSQL backupSQL = new BackupSQL();
                 await backupSQL.ClearAllTableDataAsync();
                 UpdateCompanyDataTable();
-                UpdateInvoiceDataTable();
-                UpdateInvoiceTritonDataTable();
+                UpdateInvoiceDataTable(true);
+                UpdateInvoiceTritonDataTable(true);
                 UpdateLogEventDataTable();
                 UpdateInvoiceLogEventsDataTable();
                 invoiceLogDataGridView.Update();
@@ -489,7 +486,7 @@ namespace zenroRia.Views
                 }
                 if (_companies != null)
                 {
-                    UpdateInvoiceDataTable();
+                    UpdateInvoiceDataTable(true);
                     ypolipoParochouToolStripStatusLabel.Text = getYpolipoParochou();
                 }
                 InitializeChart();
@@ -574,7 +571,7 @@ namespace zenroRia.Views
             {
                 company = _selectedCompany.LegacyId.ToString();
 
-                if (_selectedCompany.Provider == ProviderModel.Provider.Parochos)
+                if (_selectedCompany.Provider == zenroRia.Provider.Parochos)
                 {
                     try
                     {

@@ -1,12 +1,9 @@
-using zenroRia.Core;
 using zenroRia.Models;
 using zenroRia.Services;
 using LiveCharts;
 using LiveCharts.Wpf;
 using MySqlConnector;
 using System.Net.Http.Headers;
-using static zenroRia.Core.Enums;
-using static zenroRia.utils.UtilityClass;
 
 namespace zenroRia.Views
 {
@@ -65,17 +62,6 @@ namespace zenroRia.Views
                     logev.ShowDialog();
                 }
             }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            // The base form is disposed on every call, including finalizer calls where disposing
-            // is false.
-            base.Dispose(disposing);
         }
     }
 }

@@ -2,14 +2,8 @@ using QRCoder;
 using System.Drawing;
 using System.ServiceProcess;
 using System.Windows.Forms;
-using zenroRia.Core;
 using zenroRia.Services;
-using zenroRia.SettingsModels;
-using zenroRia.MyDataApi;
-using zenroRia.Helpers;
 using ClosedXML.Excel;
-using zenroRia.Printing;
-using zenroRia.NetInvoices;
 
 namespace zenroRia.Views
 {

@@ -1,14 +1,9 @@
-using zenroRia.Extensions;
 using LiveCharts;
 using LiveCharts.Wpf;
 using MySqlConnector;
 using System;
 using System.Windows.Forms;
-using zenroRia.Support;
 using System.Drawing;
-using zenroRia.DataController;
-using zenroRia.Database.Models;
-using Bill = zenroRia.Database.Models.Bill;
 
 namespace zenroRia.Views
 {

@@ -1,6 +1,5 @@
 using ClosedXML.Excel;
 using zenroRia.Database;
-using zenroRia.Logger;
 using zenroRia.Models;
 using zenroRia.Services;
 using LiveCharts;
@@ -381,7 +380,7 @@ namespace zenroRia.Views
 
         private void addCompanyButton_Click(object sender, EventArgs e)
         {
-            AddEditCompany(isNew: true);
+            AddEditCompany(insert: true);
         }
 
         #endregion
@@ -390,7 +389,7 @@ namespace zenroRia.Views
 
         private void EditCompanyButton_Click(object sender, EventArgs e)
         {
-            AddEditCompany(isNew: false);
+            AddEditCompany(insert: false);
         }
 
         #endregion

@@ -1,7 +1,6 @@
 using zenroRia.Models;
 using zenroRia.Services;
 using zenroRia.Models.Cardlink;
-using zenroRia.Utilities;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -23,11 +22,11 @@ namespace zenroRia.Views
         private async Task ProcessLegacyPaymentStatus(ConnectedObject client, string[] content, CompanyModel company)
         {
             // Falls back to the company already selected in the view. When a client is connected,
-            // its company is matched by VAT number instead, and FirstOrDefault gives null when no
-            // company has that number.
+            // its company is matched by its legacy id instead, and FirstOrDefault gives null when no
+            // company has that id.
             var selectedCompany = _selectedCompany;
             if (client != null)
-                selectedCompany = _companies.FirstOrDefault(c => c.vat == client.vat);
+                selectedCompany = _companies.FirstOrDefault(c => c.LegacyId == CustomToolsService.SafeInt(client.Company));
             List<InvoiceModel> invoices = new List<InvoiceModel>();
             foreach (var line in content)
             {

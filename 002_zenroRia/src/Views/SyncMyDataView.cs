@@ -134,7 +134,7 @@ public partial class SyncMyDataView : Form
         _selectedInvoice = GetSelectedInvoice();
         if (_selectedInvoice != null)
         {
-            var formInvoice = new InvoiceView(_selectedInvoice);
+            var formInvoice = new InvoiceViewNew(_selectedInvoice);
             formInvoice.ShowDialog();
             formInvoice.Dispose();
         }

@@ -1,0 +1,7 @@
+namespace zenroRia.Views
+{
+    public partial class DeleteCompany : Form
+    {
+        public string _password;
+    }
+}

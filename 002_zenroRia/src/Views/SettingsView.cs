@@ -1,0 +1,6 @@
+namespace zenroRia.Views
+{
+    public partial class SettingsView : Form
+    {
+    }
+}

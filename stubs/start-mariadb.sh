@@ -1,0 +1,16 @@
+#!/usr/bin/env bash
+# Starts MariaDB on this machine (if it is not running) and creates the database user that the
+# tests and the tries use: zenroria / zenroria, with all rights on the zenroria% databases.
+set -euo pipefail
+if ! mysqladmin ping --silent 2>/dev/null; then
+    mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
+    (mysqld_safe --lower_case_table_names=0 >/dev/null 2>&1 &)
+    for _ in $(seq 1 60); do mysqladmin ping --silent 2>/dev/null && break; sleep 1; done
+fi
+mysql -uroot <<'SQL'
+CREATE USER IF NOT EXISTS 'zenroria'@'localhost' IDENTIFIED BY 'zenroria';
+CREATE USER IF NOT EXISTS 'zenroria'@'127.0.0.1' IDENTIFIED BY 'zenroria';
+GRANT ALL PRIVILEGES ON `zenroria%`.* TO 'zenroria'@'localhost';
+GRANT ALL PRIVILEGES ON `zenroria%`.* TO 'zenroria'@'127.0.0.1';
+FLUSH PRIVILEGES;
+SQL
