@@ -7,12 +7,13 @@ using StandIns;
 
 var builder = WebApplication.CreateBuilder(args);
 string certs = Environment.GetEnvironmentVariable("STANDIN_CERTS") ?? Path.Combine(AppContext.BaseDirectory, "certs");
+var ip = System.Net.IPAddress.Parse(Environment.GetEnvironmentVariable("STANDIN_IP") ?? "127.0.0.1");
 var certificate = X509Certificate2.CreateFromPemFile(Path.Combine(certs, "hosts.crt"), Path.Combine(certs, "hosts.key"));
 builder.WebHost.ConfigureKestrel(kestrel =>
 {
     foreach (int port in new[] { 443, 11007 })
-        kestrel.Listen(System.Net.IPAddress.Loopback, port, o => o.UseHttps(certificate));
-    kestrel.Listen(System.Net.IPAddress.Loopback, 80);
+        kestrel.Listen(ip, port, o => o.UseHttps(certificate));
+    kestrel.Listen(ip, 80);
 });
 builder.Logging.SetMinimumLevel(LogLevel.Warning);
 var app = builder.Build();

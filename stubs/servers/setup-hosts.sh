@@ -1,15 +1,20 @@
 #!/usr/bin/env bash
 # Maps the outside host names of hosts.txt to this machine, makes a local CA and one certificate
 # for all of them (certs/), and makes the machine trust the CA (update-ca-certificates; wine reads
-# the same store). Run again after adding a name to hosts.txt.
+# the same store). Run again after adding a name to hosts.txt. STANDIN_IP (default 127.0.0.1) is
+# the loopback address the names go to.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
 certs=${STANDIN_CERTS:-$here/certs}
 mkdir -p "$certs"
 mapfile -t names < <(grep -v '^\s*$' "$here/hosts.txt")
 
+ip=${STANDIN_IP:-127.0.0.1}
 for name in "${names[@]}"; do
-    grep -qE "^127\.0\.0\.1\s+$name\s*$" /etc/hosts || echo "127.0.0.1 $name" >> /etc/hosts
+    # STANDIN_ONLY (a regex) limits which names are mapped to this ip, for two servers side by side
+    [[ -z "${STANDIN_ONLY:-}" || "$name" =~ $STANDIN_ONLY ]] || continue
+    sed -i "/\s$name\s*\$/d" /etc/hosts
+    echo "$ip $name" >> /etc/hosts
 done
 
 if [ ! -f "$certs/ca.crt" ]; then

@@ -7,9 +7,10 @@ bash "$here/setup-hosts.sh"
 export STANDIN_CERTS=${STANDIN_CERTS:-$here/certs}
 dotnet build "$here/servers.csproj" -c Release -o "$here/bin/out" >/dev/null
 pkill -f "$here/bin/out/servers.dll" 2>/dev/null || true
+sleep 1
 nohup dotnet "$here/bin/out/servers.dll" > "${STANDIN_LOG:-/tmp/standins.log}" 2>&1 &
 for _ in $(seq 1 60); do
-    curl -s -o /dev/null "http://127.0.0.1/" && exit 0
+    curl -s -o /dev/null "http://${STANDIN_IP:-127.0.0.1}/" && exit 0
     sleep 1
 done
 echo "stand-in servers did not start" >&2; exit 1
