@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Starts MariaDB on this machine (if it is not running) and creates the database user that the
-# tests and the tries use: zenroria / zenroria, with all rights on the zenroria% databases.
+# tests and the tries use: zenroria / zenroria, with all rights on the zenroria% databases and on
+# the temp_db_% ones that the SQL backup and restore make and drop on the way.
 set -euo pipefail
 if ! mysqladmin ping --silent 2>/dev/null; then
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
@@ -12,5 +13,7 @@ CREATE USER IF NOT EXISTS 'zenroria'@'localhost' IDENTIFIED BY 'zenroria';
 CREATE USER IF NOT EXISTS 'zenroria'@'127.0.0.1' IDENTIFIED BY 'zenroria';
 GRANT ALL PRIVILEGES ON `zenroria%`.* TO 'zenroria'@'localhost';
 GRANT ALL PRIVILEGES ON `zenroria%`.* TO 'zenroria'@'127.0.0.1';
+GRANT ALL PRIVILEGES ON `temp\_db\_%`.* TO 'zenroria'@'localhost';
+GRANT ALL PRIVILEGES ON `temp\_db\_%`.* TO 'zenroria'@'127.0.0.1';
 FLUSH PRIVILEGES;
 SQL

@@ -14,7 +14,11 @@ namespace MySql.Data.MySqlClient
 
         public void ExportToFile(string filePath)
         {
-            var settings = new MySqlConnectionStringBuilder(_command.Connection.ConnectionString);
+            // Once opened, MySql.Data leaves the password out of ConnectionString (Persist Security
+            // Info), so the connection's own settings are read instead.
+            var settings = (MySqlConnectionStringBuilder)typeof(MySqlConnection)
+                .GetProperty("Settings", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .GetValue(_command.Connection);
             using var conn = new MySqlConnector.MySqlConnection(settings.ConnectionString);
             using var cmd = conn.CreateCommand();
             using var backup = new MySqlConnector.MySqlBackup(cmd);

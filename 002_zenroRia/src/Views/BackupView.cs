@@ -699,12 +699,11 @@ namespace zenroRia.Views
         private void button1_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            var configPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "peltaTec I.K.E","MyData", "config.json");
             SettingsModel _settings = new SettingsModel();
 
             try
             {
-                _settings = System.Text.Json.JsonSerializer.Deserialize<SettingsModel>(File.ReadAllText(configPath));
+                _settings = SettingsService.GetSettingsFromJson();
             }
             catch { }
 
