@@ -27,5 +27,6 @@ printf 'subjectAltName=%s\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAut
 openssl x509 -req -in "$certs/hosts.csr" -CA "$certs/ca.crt" -CAkey "$certs/ca.key" -CAcreateserial \
     -days 825 -extfile "$certs/ext.cnf" -out "$certs/hosts.crt" 2>/dev/null
 
-cp "$certs/ca.crt" /usr/local/share/ca-certificates/zenroria-standin-ca.crt
+# named after the CA, so that the CAs of stand-in servers run side by side are all trusted
+cp "$certs/ca.crt" "/usr/local/share/ca-certificates/zenroria-standin-ca-$(openssl x509 -noout -hash -in "$certs/ca.crt").crt"
 update-ca-certificates >/dev/null

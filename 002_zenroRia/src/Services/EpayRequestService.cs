@@ -232,7 +232,7 @@ namespace zenroRia.Services
                 try
                 {
                     // Send POST request
-                    var response = await client.PostAsync(_url + "/transactionintent/" + id, content).ConfigureAwait(false);
+                    var response = await client.PostAsync(_url + "transactionintent/" + id, content).ConfigureAwait(false);
 
                     if (response.IsSuccessStatusCode)
                     {

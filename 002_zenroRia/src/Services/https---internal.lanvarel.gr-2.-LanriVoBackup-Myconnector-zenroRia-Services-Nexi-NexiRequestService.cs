@@ -239,7 +239,7 @@ namespace zenroRia.Services
                 {
                     // ConfigureAwait(false) lets the continuation run off the UI thread, which
                     // matters when a Windows Forms caller waits on the result.
-                    HttpResponseMessage response = await client.PostAsync($"{_url}/transactionintent/{id}", content).ConfigureAwait(false);
+                    HttpResponseMessage response = await client.PostAsync($"{_url}transactionintent/{id}", content).ConfigureAwait(false);
 
                     if (response.IsSuccessStatusCode)
                     {
