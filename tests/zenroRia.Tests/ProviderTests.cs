@@ -67,6 +67,24 @@ public class ProviderTests
     }
 
     [Fact]
+    public void An_invoice_the_provider_cannot_sign_keeps_the_error_it_answers()
+    {
+        var services = TestDatabase.NewMigrated();
+        var company = Company();
+        services.CompanyService.AddCompany(company);
+        var invoice = Invoice(company);
+        invoice.Issuer.VatNumber = "998877666"; // no myDATA user issues for it
+        services.InvoiceService.SaveInvoices(new() { invoice });
+
+        services.InvoiceService.SendInvoiceToParochosTCP(company, invoice, true, new byte[] { 1 });
+
+        var stored = services.InvoiceService.GetInvoiceByExternalSystemId(invoice.ExternalSystemId);
+        Assert.Equal(MyDataStatus.ErrorFromMyData, stored.Status);
+        Assert.Equal(0, stored.Mark);
+        Assert.Equal("401", Assert.Single(stored.Errors).ErrorCode);
+    }
+
+    [Fact]
     public void Provider_balance_counts_the_signed_invoices()
     {
         var company = Company();

@@ -92,7 +92,9 @@ namespace zenroRia.Services
                 invoice.ProcessId = response?.processId ?? invoice.ProcessId;
                 invoice.Status = MyDataStatus.ErrorFromMyData;
                 invoice.Errors ??= new List<InvoiceErrorModel>();
-                invoice.Errors.Add(new InvoiceErrorModel { ErrorCode = response?.errorCode, ErrorMessage = response?.errorMessage, ErrorCategory = response?.errorCategory });
+                // cut to the lengths of the error's columns, or the invoice is not stored at all
+                string Cut(string text, int length) => text?.Length > length ? text.Substring(0, length) : text;
+                invoice.Errors.Add(new InvoiceErrorModel { ErrorCode = Cut(response?.errorCode, 5), ErrorMessage = Cut(response?.errorMessage, 250), ErrorCategory = response?.errorCategory });
             }
         }
 
