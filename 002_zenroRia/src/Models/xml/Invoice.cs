@@ -24,6 +24,11 @@ namespace zenroRia.Models.xml
 
 		public bool ShouldSerializeCancelledByMark() => CancelledByMark.HasValue;
 
+		[XmlElement(ElementName = "transmissionFailure")]
+		public int? TransmissionFailure { get; set; }
+
+		public bool ShouldSerializeTransmissionFailure() => TransmissionFailure.HasValue;
+
 		[XmlElement(ElementName = "issuer")]
 		public InvoiceParty Issuer { get; set; }
 
@@ -40,11 +45,18 @@ namespace zenroRia.Models.xml
 		[XmlElement(ElementName = "invoiceDetails")]
 		public InvoiceRow[] InvoiceDetails { get; set; }
 
+		[XmlArray(ElementName = "taxesTotals")]
+		[XmlArrayItem(ElementName = "taxes")]
+		public TaxTotals[] TaxesTotals { get; set; }
+
 		[XmlElement(ElementName = "invoiceSummary")]
 		public InvoiceSummary InvoiceSummary { get; set; }
 
 		[XmlElement(ElementName = "qrCodeUrl")]
 		public string QrCodeUrl { get; set; }
+
+		[XmlElement(ElementName = "otherTransportDetails")]
+		public TransportDetailType[] OtherTransportDetails { get; set; }
 	}
 
 	[Serializable]
@@ -89,6 +101,11 @@ namespace zenroRia.Models.xml
 
 		public bool ShouldSerializeDispatchDate() => DispatchDate.HasValue;
 
+		[XmlElement(ElementName = "dispatchTime", DataType = "time")]
+		public DateTime? DispatchTime { get; set; }
+
+		public bool ShouldSerializeDispatchTime() => DispatchTime.HasValue;
+
 		[XmlElement(ElementName = "vehicleNumber")]
 		public string VehicleNumber { get; set; }
 
@@ -97,13 +114,50 @@ namespace zenroRia.Models.xml
 
 		public bool ShouldSerializeMovePurpose() => MovePurpose.HasValue;
 
+		[XmlElement(ElementName = "fuelInvoice")]
+		public bool? FuelInvoice { get; set; }
+
+		public bool ShouldSerializeFuelInvoice() => FuelInvoice.HasValue;
+
+		[XmlElement(ElementName = "specialInvoiceCategory")]
+		public int? SpecialInvoiceCategory { get; set; }
+
+		public bool ShouldSerializeSpecialInvoiceCategory() => SpecialInvoiceCategory.HasValue;
+
+		[XmlElement(ElementName = "invoiceVariationType")]
+		public int? InvoiceVariationType { get; set; }
+
+		public bool ShouldSerializeInvoiceVariationType() => InvoiceVariationType.HasValue;
+
+		[XmlElement(ElementName = "otherCorrelatedEntities")]
+		public EntityType[] OtherCorrelatedEntities { get; set; }
+
+		[XmlElement(ElementName = "otherDeliveryNoteHeader")]
+		public OtherDeliveryNoteHeaderType OtherDeliveryNoteHeader { get; set; }
+
 		[XmlElement(ElementName = "isDeliveryNote")]
 		public bool? IsDeliveryNote { get; set; }
 
 		public bool ShouldSerializeIsDeliveryNote() => IsDeliveryNote.HasValue;
 
-		[XmlElement(ElementName = "otherDeliveryNoteHeader")]
-		public OtherDeliveryNoteHeaderType OtherDeliveryNoteHeader { get; set; }
+		[XmlElement(ElementName = "otherMovePurposeTitle")]
+		public string OtherMovePurposeTitle { get; set; }
+
+		[XmlElement(ElementName = "thirdPartyCollection")]
+		public bool? ThirdPartyCollection { get; set; }
+
+		public bool ShouldSerializeThirdPartyCollection() => ThirdPartyCollection.HasValue;
+
+		[XmlElement(ElementName = "multipleConnectedMarks")]
+		public long[] MultipleConnectedMarks { get; set; }
+
+		[XmlElement(ElementName = "tableAA")]
+		public string TableAA { get; set; }
+
+		[XmlElement(ElementName = "totalCancelDeliveryOrders")]
+		public bool? TotalCancelDeliveryOrders { get; set; }
+
+		public bool ShouldSerializeTotalCancelDeliveryOrders() => TotalCancelDeliveryOrders.HasValue;
 	}
 
 	[Serializable]
@@ -118,6 +172,17 @@ namespace zenroRia.Models.xml
 
 		public bool ShouldSerializeRecType() => RecType.HasValue;
 
+		[XmlElement(ElementName = "TaricNo")]
+		public string TaricNo { get; set; }
+
+		[XmlElement(ElementName = "itemCode")]
+		public string ItemCode { get; set; }
+
+		[XmlElement(ElementName = "fuelCode")]
+		public int? FuelCode { get; set; }
+
+		public bool ShouldSerializeFuelCode() => FuelCode.HasValue;
+
 		[XmlElement(ElementName = "quantity")]
 		public decimal? Quantity { get; set; }
 
@@ -127,6 +192,11 @@ namespace zenroRia.Models.xml
 		public int? MeasurementUnit { get; set; }
 
 		public bool ShouldSerializeMeasurementUnit() => MeasurementUnit.HasValue;
+
+		[XmlElement(ElementName = "invoiceDetailType")]
+		public int? InvoiceDetailType { get; set; }
+
+		public bool ShouldSerializeInvoiceDetailType() => InvoiceDetailType.HasValue;
 
 		[XmlElement(ElementName = "netValue")]
 		public decimal NetValue { get; set; }
@@ -141,6 +211,9 @@ namespace zenroRia.Models.xml
 		public int? VatExemptionCategory { get; set; }
 
 		public bool ShouldSerializeVatExemptionCategory() => VatExemptionCategory.HasValue;
+
+		[XmlElement(ElementName = "dienergia")]
+		public ShipType Dienergia { get; set; }
 
 		[XmlElement(ElementName = "discountOption")]
 		public bool? DiscountOption { get; set; }
@@ -162,10 +235,25 @@ namespace zenroRia.Models.xml
 
 		public bool ShouldSerializeStampDutyAmount() => StampDutyAmount.HasValue;
 
+		[XmlElement(ElementName = "stampDutyPercentCategory")]
+		public int? StampDutyPercentCategory { get; set; }
+
+		public bool ShouldSerializeStampDutyPercentCategory() => StampDutyPercentCategory.HasValue;
+
 		[XmlElement(ElementName = "feesAmount")]
 		public decimal? FeesAmount { get; set; }
 
 		public bool ShouldSerializeFeesAmount() => FeesAmount.HasValue;
+
+		[XmlElement(ElementName = "feesPercentCategory")]
+		public int? FeesPercentCategory { get; set; }
+
+		public bool ShouldSerializeFeesPercentCategory() => FeesPercentCategory.HasValue;
+
+		[XmlElement(ElementName = "otherTaxesPercentCategory")]
+		public int? OtherTaxesPercentCategory { get; set; }
+
+		public bool ShouldSerializeOtherTaxesPercentCategory() => OtherTaxesPercentCategory.HasValue;
 
 		[XmlElement(ElementName = "otherTaxesAmount")]
 		public decimal? OtherTaxesAmount { get; set; }
@@ -185,6 +273,53 @@ namespace zenroRia.Models.xml
 
 		[XmlElement(ElementName = "expensesClassification")]
 		public ExpenseClassification[] ExpensesClassification { get; set; }
+
+		[XmlElement(ElementName = "quantity15")]
+		public decimal? Quantity15 { get; set; }
+
+		public bool ShouldSerializeQuantity15() => Quantity15.HasValue;
+
+		[XmlElement(ElementName = "otherMeasurementUnitQuantity")]
+		public int? OtherMeasurementUnitQuantity { get; set; }
+
+		public bool ShouldSerializeOtherMeasurementUnitQuantity() => OtherMeasurementUnitQuantity.HasValue;
+
+		[XmlElement(ElementName = "otherMeasurementUnitTitle")]
+		public string OtherMeasurementUnitTitle { get; set; }
+
+		[XmlElement(ElementName = "notVAT195")]
+		public bool? NotVAT195 { get; set; }
+
+		public bool ShouldSerializeNotVAT195() => NotVAT195.HasValue;
+	}
+
+	/// <summary>
+	/// One total of a tax given for the whole invoice (taxesTotals).
+	/// </summary>
+	[Serializable]
+	[XmlType(Namespace = InvoicesDoc.Namespace)]
+	public class TaxTotals
+	{
+		[XmlElement(ElementName = "taxType")]
+		public int TaxType { get; set; }
+
+		[XmlElement(ElementName = "taxCategory")]
+		public int? TaxCategory { get; set; }
+
+		public bool ShouldSerializeTaxCategory() => TaxCategory.HasValue;
+
+		[XmlElement(ElementName = "underlyingValue")]
+		public decimal? UnderlyingValue { get; set; }
+
+		public bool ShouldSerializeUnderlyingValue() => UnderlyingValue.HasValue;
+
+		[XmlElement(ElementName = "taxAmount")]
+		public decimal TaxAmount { get; set; }
+
+		[XmlElement(ElementName = "id")]
+		public int? Id { get; set; }
+
+		public bool ShouldSerializeId() => Id.HasValue;
 	}
 
 	[Serializable]
