@@ -36,7 +36,8 @@ public class MyData : IStandIn
     readonly List<User> users = JsonSerializer.Deserialize<List<User>>(
         File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "mydata-users.json")), new JsonSerializerOptions { PropertyNameCaseInsensitive = true });
     readonly List<Stored> invoices = new();
-    long lastMark = 400000000000000;
+    // marks of a new start follow those of an earlier one, as stored invoices keep them
+    long lastMark = 400000000000000 + DateTimeOffset.UtcNow.ToUnixTimeSeconds() * 100;
 
     public void Map(WebApplication app)
     {
