@@ -3,6 +3,8 @@ using zenroRia.Services;
 using Microsoft.EntityFrameworkCore;
 using MySql.EntityFrameworkCore.Infrastructure;
 using System;
+using System.Data.Common;
+using Microsoft.EntityFrameworkCore.Diagnostics;
 
 namespace zenroRia.Database
 {
@@ -33,7 +35,8 @@ namespace zenroRia.Database
             optionsBuilder.UseMySQL(GetConnectionString());
 
             optionsBuilder.UseMySQL(GetConnectionString())
-                .LogTo(message => { }, Microsoft.Extensions.Logging.LogLevel.Information);
+                .LogTo(message => { }, Microsoft.Extensions.Logging.LogLevel.Information)
+                .AddInterceptors(new MariaDbMigrationLock());
         }
 
         public string GetConnectionString()
@@ -66,6 +69,24 @@ namespace zenroRia.Database
             _ = modelBuilder.Entity<InvoiceModel>().HasMany(i => i.multipleConnectedMarks).WithOne().OnDelete(DeleteBehavior.Cascade);
 
 
+        }
+    }
+
+    /// <summary>
+    /// The migration lock waits with GET_LOCK(...,-1), "no time limit" on MySQL. MariaDB answers a
+    /// negative timeout with NULL and gives an int where MySQL gives a bigint, so there the lock
+    /// waits for the longest time MariaDB takes (a year) and its answer is handed on as a bigint.
+    /// </summary>
+    public class MariaDbMigrationLock : DbCommandInterceptor
+    {
+        public override InterceptionResult<object> ScalarExecuting(DbCommand command, CommandEventData eventData, InterceptionResult<object> result)
+        {
+            if (command.CommandText.Contains("GET_LOCK('__EFMigrationsLock',-1)") && command.Connection.ServerVersion.Contains("MariaDB"))
+            {
+                command.CommandText = command.CommandText.Replace(",-1)", ",31536000)");
+                return InterceptionResult<object>.SuppressWithResult(Convert.ToInt64(command.ExecuteScalar()));
+            }
+            return result;
         }
     }
 }
