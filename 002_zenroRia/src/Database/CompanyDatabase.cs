@@ -53,11 +53,13 @@ namespace zenroRia.Database
 
         /// <summary>
         /// Removes every invoice whose CompanyId matches. The cascade rules in InvoiceContext also
-        /// remove the dependent rows that EF tracks.
+        /// remove the dependent rows that EF tracks; the errors, whose foreign key has no cascade,
+        /// are loaded and removed with them.
         /// </summary>
         public void DeleteInvoices(CompanyModel company)
         {
-            var invoicesToDelete = _context.Invoices.Where(i => i.CompanyId == company.Id);
+            var invoicesToDelete = _context.Invoices.Include(i => i.Errors).Where(i => i.CompanyId == company.Id).ToList();
+            _context.InvoiceErrors.RemoveRange(invoicesToDelete.SelectMany(i => i.Errors));
             _context.Invoices.RemoveRange(invoicesToDelete);
             _context.SaveChanges();
         }

@@ -48,22 +48,24 @@ namespace zenroRia.Database
         /// <summary>
         /// Removes the invoice through a fresh context. Remove attaches a detached entity and marks
         /// it Deleted, so invoices loaded with AsNoTracking can be passed in. SaveChanges sends the
-        /// delete at once.
+        /// delete at once. The loaded errors go with it, as their foreign key has no cascade.
         /// </summary>
         public void DeleteInvoice(InvoiceModel invoice)
         {
             InvoiceContext context = new InvoiceContext();
+            context.RemoveRange(invoice.Errors ?? []);
             context.Remove(invoice);
             context.SaveChanges();
         }
 
         /// <summary>
-        /// Same as DeleteInvoice, but all invoices go in one SaveChanges call. An empty list saves
-        /// nothing.
+        /// Same as DeleteInvoice, errors included, but all invoices go in one SaveChanges call. An
+        /// empty list saves nothing.
         /// </summary>
         public void DeleteInvoices(List<InvoiceModel> invoices)
         {
             InvoiceContext context = new InvoiceContext();
+            context.RemoveRange(invoices.SelectMany(i => i.Errors ?? []));
             context.RemoveRange(invoices);
             context.SaveChanges();
         }
