@@ -6,10 +6,12 @@ here=$(cd "$(dirname "$0")" && pwd)
 bash "$here/setup-hosts.sh"
 export STANDIN_CERTS=${STANDIN_CERTS:-$here/certs}
 dotnet build "$here/servers.csproj" -c Release -o "$here/bin/out" >/dev/null
-pkill -f "$here/bin/out/servers.dll" 2>/dev/null || true
+pkill -f "bin/out/servers.dll" 2>/dev/null || true
 sleep 1
 nohup dotnet "$here/bin/out/servers.dll" > "${STANDIN_LOG:-/tmp/standins.log}" 2>&1 &
+pid=$!
 for _ in $(seq 1 60); do
+    kill -0 $pid 2>/dev/null || break
     curl -s -o /dev/null "http://${STANDIN_IP:-127.0.0.1}/" && exit 0
     sleep 1
 done
