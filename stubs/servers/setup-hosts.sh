@@ -28,5 +28,6 @@ openssl x509 -req -in "$certs/hosts.csr" -CA "$certs/ca.crt" -CAkey "$certs/ca.k
     -days 825 -extfile "$certs/ext.cnf" -out "$certs/hosts.crt" 2>/dev/null
 
 # named after the CA, so that the CAs of stand-in servers run side by side are all trusted
-cp "$certs/ca.crt" "/usr/local/share/ca-certificates/zenroria-standin-ca-$(openssl x509 -noout -hash -in "$certs/ca.crt").crt"
+fingerprint=$(openssl x509 -noout -fingerprint -sha256 -in "$certs/ca.crt" | tr -d ":" | cut -d= -f2 | cut -c1-12)
+cp "$certs/ca.crt" "/usr/local/share/ca-certificates/zenroria-standin-ca-$fingerprint.crt"
 update-ca-certificates >/dev/null
