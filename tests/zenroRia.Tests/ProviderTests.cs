@@ -37,16 +37,26 @@ public class ProviderTests
         LogEvents = new()
     };
 
-    static string Pay(string url, string body = "") => Http.PostAsync(url, new StringContent(body, Encoding.UTF8, "application/json")).Result.StatusCode.ToString();
-
-    [Fact]
-    public void Provider_send_gives_the_invoice_a_mark_its_status_and_its_pdf_link()
+    /// <summary>
+    /// A company and an invoice of it, as the accounting program's file stores them, in a new database.
+    /// </summary>
+    static (ServicesCollection, CompanyModel, InvoiceModel) Stored(Action<InvoiceModel> change = null)
     {
         var services = TestDatabase.NewMigrated();
         var company = Company();
         services.CompanyService.AddCompany(company);
         var invoice = Invoice(company);
+        change?.Invoke(invoice);
         services.InvoiceService.SaveInvoices(new() { invoice });
+        return (services, company, invoice);
+    }
+
+    static string Pay(string url, string body = "") => Http.PostAsync(url, new StringContent(body, Encoding.UTF8, "application/json")).Result.StatusCode.ToString();
+
+    [Fact]
+    public void Provider_send_gives_the_invoice_a_mark_its_status_and_its_pdf_link()
+    {
+        var (services, company, invoice) = Stored();
 
         services.InvoiceService.SendInvoiceToParochosTCP(company, invoice, false, new byte[0]);
 
@@ -69,12 +79,8 @@ public class ProviderTests
     [Fact]
     public void An_invoice_the_provider_cannot_sign_keeps_the_error_it_answers()
     {
-        var services = TestDatabase.NewMigrated();
-        var company = Company();
-        services.CompanyService.AddCompany(company);
-        var invoice = Invoice(company);
-        invoice.Issuer.VatNumber = "998877666"; // no myDATA user issues for it
-        services.InvoiceService.SaveInvoices(new() { invoice });
+        // no myDATA user issues for that VAT number
+        var (services, company, invoice) = Stored(i => i.Issuer.VatNumber = "998877666");
 
         services.InvoiceService.SendInvoiceToParochosTCP(company, invoice, true, new byte[] { 1 });
 
@@ -137,13 +143,8 @@ public class ProviderTests
     [Fact]
     public void A_paid_card_payment_is_submitted_to_the_provider_with_a_payment_mark()
     {
-        var services = TestDatabase.NewMigrated();
-        var company = Company();
-        services.CompanyService.AddCompany(company);
-        var invoice = Invoice(company);
         string id = Guid.NewGuid().ToString();
-        invoice.PaymentMethods = new() { new() { type = Enums.PaymentMethods.Card, amount = 124m, nspCode = 3, Trans_Id = id } };
-        services.InvoiceService.SaveInvoices(new() { invoice });
+        var (services, company, invoice) = Stored(i => i.PaymentMethods = new() { new() { type = Enums.PaymentMethods.Card, amount = 124m, nspCode = 3, Trans_Id = id } });
         services.InvoiceService.SendInvoiceToParochosTCP(company, invoice, false, new byte[0]);
         Assert.Equal("OK", Pay("https://webecr-test.epayworldwide.com/standin/pay/" + id));
 
