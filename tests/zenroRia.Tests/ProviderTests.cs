@@ -132,7 +132,7 @@ public class ProviderTests
         viva.GetToken();
         Assert.Null(JsonConvert.DeserializeObject<VivaTransactionResult>(viva.GetTransactionBySessionId(id)).success);
 
-        var cardlink = new CardlinkRequestService(company, Environment.GetEnvironmentVariable("STANDIN_IP") ?? "127.0.0.2", "80");
+        var cardlink = new CardlinkRequestService(company, Environment.GetEnvironmentVariable("STANDIN_IP") ?? "127.0.0.1", "80");
         var post = new transactionCardlink { transactionData = new transactionDataCardlink { ecrId = "ECR1", dateTimeRA = "20260105140709" } };
         dynamic start = JsonConvert.DeserializeObject(await cardlink.ResendAllStrart(System.Text.Json.JsonSerializer.Serialize(post)));
         post.transactionData.resendSessionId = start.transactionData.sessionId;
