@@ -25,4 +25,29 @@ public class WindowTests
         Assert.Equal(new[] { "Gamma", "Beta", "Alpha" }, list.Cast<CompanyModel>().Select(c => c.Name));
         Assert.True(list.IsSorted);
     }
+
+    [Fact]
+    public void SettingsService_saves_and_reads_back_the_settings()
+    {
+        _ = TestDatabase.Home;
+        var before = SettingsService.GetSettingsFromJson();
+        try
+        {
+            SettingsService.SaveSettingsToJson(new SettingsModel
+            {
+                Server = "db.local", Port = "3307", Database = "zenroria_x", UserName = "u", Password = "p",
+                BackupFile = @"C:\Backup\", TCPServer = "127.0.0.1", TCPPort = "9000"
+            });
+
+            var read = SettingsService.GetSettingsFromJson();
+
+            Assert.Equal(("db.local", "3307", "zenroria_x", "u", "p"), (read.Server, read.Port, read.Database, read.UserName, read.Password));
+            Assert.Equal((@"C:\Backup\", "127.0.0.1", "9000"), (read.BackupFile, read.TCPServer, read.TCPPort));
+        }
+        finally
+        {
+            // the other tests' database settings live in the same file
+            SettingsService.SaveSettingsToJson(before);
+        }
+    }
 }

@@ -51,6 +51,11 @@ namespace zenroRia.Services
             return _repository.GetTodayLast30Invoices(companyId);
         }
 
+        public List<InvoiceModel> GetInvoicesStatistika(DateTime from, DateTime till, int companyId)
+        {
+            return _repository.GetInvoicesStatistika(from, till, companyId);
+        }
+
         public InvoiceModel GetInvoiceDetails(long invoiceId)
         {
             return _repository.GetInvoiceDetails(invoiceId);
