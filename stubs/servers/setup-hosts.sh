@@ -27,5 +27,7 @@ printf 'subjectAltName=%s\nbasicConstraints=CA:FALSE\nextendedKeyUsage=serverAut
 openssl x509 -req -in "$certs/hosts.csr" -CA "$certs/ca.crt" -CAkey "$certs/ca.key" -CAcreateserial \
     -days 825 -extfile "$certs/ext.cnf" -out "$certs/hosts.crt" 2>/dev/null
 
-cp "$certs/ca.crt" /usr/local/share/ca-certificates/zenroria-standin-ca.crt
+# named after the CA, so that the CAs of stand-in servers run side by side are all trusted
+fingerprint=$(openssl x509 -noout -fingerprint -sha256 -in "$certs/ca.crt" | tr -d ":" | cut -d= -f2 | cut -c1-12)
+cp "$certs/ca.crt" "/usr/local/share/ca-certificates/zenroria-standin-ca-$fingerprint.crt"
 update-ca-certificates >/dev/null
