@@ -1,4 +1,3 @@
-using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Logging;
 using System.IO.Compression;
 using MySqlConnector;
@@ -31,13 +30,6 @@ public class BackupTests
         }
     }
 
-    static ServicesCollection NewDb() // DEV-ONLY until migrations land
-    {
-        TestDatabase.UseNewDatabase();
-        using (var ctx = new InvoiceContext()) { ctx.Database.EnsureCreated(); ctx.Database.ExecuteSqlRaw("CREATE TABLE __EFMigrationsHistory (MigrationId varchar(150) PRIMARY KEY, ProductVersion varchar(32))"); }
-        return new ServicesCollection(new InvoiceContext());
-    }
-
     static long Count(string table)
     {
         var c = SettingsService.GetSettingsFromJson();
@@ -49,7 +41,7 @@ public class BackupTests
     /// <summary>Backs up through BackupView's path, clears the database, restores the file.</summary>
     static List<InvoiceModel> BackupClearRestore(bool zip, bool byYear, bool companyBackup)
     {
-        var services = NewDb();
+        var services = TestDatabase.NewMigrated();
         Seed(services);
         var alpha = services.CompanyService.GetAllCompanies().Where(c => c.Name == "Alpha").Select(c => c.Id).ToList();
         var settings = new BackupSettingsModel { Path = Path.Combine(TestDatabase.Home, "sql" + Guid.NewGuid().ToString("N")[..6]), FileName = "MDbackup" };
@@ -99,7 +91,7 @@ public class BackupTests
     [Fact]
     public void Clearing_the_database_empties_its_tables()
     {
-        Seed(NewDb());
+        Seed(TestDatabase.NewMigrated());
         Assert.All(Tables, t => Assert.NotEqual(0, Count(t)));
 
         var clear = new BackupSQL();
@@ -124,7 +116,7 @@ public class BackupTests
     /// </summary>
     static string[] RunOneTick(int frequency, List<int> daysOfWeek)
     {
-        NewDb();
+        TestDatabase.NewMigrated();
         var db = SettingsService.GetSettingsFromJson();
         var root = Path.Combine(TestDatabase.Home, "auto" + Guid.NewGuid().ToString("N")[..6]);
         Directory.CreateDirectory(root);
