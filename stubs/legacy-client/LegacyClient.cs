@@ -1,10 +1,13 @@
 // Stand-in for the accounting program (eData) at the other end of zenroRia's TCP server. It frames
 // a file the way ConnectedObject and MainView.SeparateHeaderAndFile read it (100-byte headers:
 // TOTAL_SIZE, HEADER_LENGTH, then LEGACY_COMPANY, FILE_TYPE, ..., then the file, then <END>),
-// sends it with a FILE_TYPE and prints every answer that comes back.
+// sends it with a FILE_TYPE and prints every answer that comes back. AFM asks for a VAT number's
+// registry entry instead: one unframed line "afm <user> <password> <VAT number> <caller's VAT>",
+// the way ConnectedObject reads it.
 //
 // usage: legacy-client <host> <port> <company LegacyId> <FILE_TYPE> <file> [pdf file] [OUTPUT_FILENAME]
 //   FILE_TYPE: MYDATA, PDF (file = the .ims part, then the pdf), FIMAS, READ_ALL_FILES, MYDATASYNC
+//        legacy-client <host> <port> <caller's VAT> AFM <VAT number> <registry user> <registry password>
 using System.Net.Sockets;
 using System.Text;
 
@@ -23,6 +26,8 @@ public static class LegacyClient
             return 2;
         }
         Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+        if (args[3] == "AFM")
+            return Print(Exchange(args[0], int.Parse(args[1]), Encoding.ASCII.GetBytes($"afm {args[5]} {args[6]} {args[4]} {args[2]}{End}"), 120000));
         byte[] file = File.ReadAllBytes(args[4]);
         byte[] pdf = args[3] == "PDF" && args.Length > 5 ? File.ReadAllBytes(args[5]) : Array.Empty<byte>();
         string output = args.Length > (args[3] == "PDF" ? 6 : 5) ? args[^1] : null;
@@ -30,7 +35,11 @@ public static class LegacyClient
             ? Frame(args[2], args[3], Array.Empty<byte>(), pdf, file, output)
             : Frame(args[2], args[3], file, pdf, Array.Empty<byte>(), output);
 
-        List<string> answers = Exchange(args[0], int.Parse(args[1]), message, 120000);
+        return Print(Exchange(args[0], int.Parse(args[1]), message, 120000));
+    }
+
+    private static int Print(List<string> answers)
+    {
         foreach (string answer in answers)
         {
             Console.WriteLine("----- answer -----");
