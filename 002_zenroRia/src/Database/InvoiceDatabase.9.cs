@@ -11,9 +11,9 @@ public partial class InvoiceDatabase : IInvoiceRepository
     {
         var db = new InvoiceContext();
         var query = db.Invoices.AsQueryable();
-        var limit = 50;
-        // Pages are 1-based: page 1 gives offset 0, page 3 skips 100 rows and takes rows 101 to
-        // 150.
+        var limit = 100;
+        // Pages are 1-based: page 1 gives offset 0, page 3 skips 200 rows and takes rows 201 to
+        // 300, as the window counts pages of 100 (UpdateTotalIncomingPages).
         var offset = (page - 1) * limit;
         query = query.Where(x => x.CompanyId == companyId && x.Status.Equals(MyDataStatus.RecievedFromOthers));
 
