@@ -7,6 +7,10 @@
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 export WINEPREFIX=${WINEPREFIX:-$HOME/.wine-zenroria} DISPLAY=${DISPLAY:-:99} WINEDEBUG=${WINEDEBUG:--all}
+# Under wine the runtime's W^X double mapping of JIT code breaks when dynamic methods are freed:
+# after a few dozen invoices sent in a row zenroRia died with "Internal CLR error (0x80131506) at
+# DynamicResolver+DestroyScout.Finalize()". Without W^X the same runs go through.
+export DOTNET_EnableWriteXorExecute=0
 rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
 out=${ZENRORIA_OUT:-/tmp/zenroria-$rid}
 dotnet publish "$root/002_zenroRia" -c Release -r $rid --self-contained -o "$out" >/dev/null
