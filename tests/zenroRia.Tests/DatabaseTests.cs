@@ -21,7 +21,7 @@ public class DatabaseTests
         var columns = Columns(context);
         foreach (var entity in context.Model.GetEntityTypes())
             foreach (var property in entity.GetProperties())
-                Assert.Contains(entity.GetTableName() + "." + property.GetColumnName(), columns);
+                Assert.Contains(entity.GetTableName() + "." + property.GetColumnName(), columns, StringComparer.OrdinalIgnoreCase);
         Assert.Empty(context.Database.GetPendingMigrations());
         Assert.Equal("longtext", context.Database.SqlQueryRaw<string>(
             "SELECT DATA_TYPE AS Value FROM INFORMATION_SCHEMA.COLUMNS WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = 'LogEvents' AND COLUMN_NAME = 'EventDetails'").Single());
@@ -34,7 +34,7 @@ public class DatabaseTests
         using (var context = new InvoiceContext())
         {
             context.GetService<IMigrator>().Migrate("20250324074934_EventDetailsLongText");
-            Assert.DoesNotContain("Companies.ApiKey", Columns(context));
+            Assert.DoesNotContain("Companies.ApiKey", Columns(context), StringComparer.OrdinalIgnoreCase);
             context.Database.ExecuteSqlRaw("INSERT INTO Companies (Name, InputFolder, OutputFolder, Active, AppEnvironment, AutoMinutes, Branch, `Default`, ErrorEffords, FimasParamsCheck, LegacyId, Provider, UseAccountant) VALUES ('Παλιά', 'in', 'out', 1, 0, 0, 0, 1, 0, 0, 7, 0, 0)");
             context.Database.Migrate();
         }

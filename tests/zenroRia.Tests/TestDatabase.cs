@@ -1,4 +1,5 @@
 using Microsoft.EntityFrameworkCore;
+using MySqlConnector;
 using zenroRia.Database;
 using zenroRia.Models;
 using zenroRia.Services;
@@ -9,7 +10,8 @@ namespace zenroRia.Tests;
 
 /// <summary>
 /// Points HOME at a temporary folder (where SettingsService keeps config.json) and the program's
-/// settings at a new MariaDB database of the user that stubs/start-mariadb.sh creates.
+/// settings at a new MariaDB database of the user that stubs/start-mariadb.sh creates; the
+/// databases that earlier runs made are dropped first.
 /// </summary>
 public static class TestDatabase
 {
@@ -19,6 +21,13 @@ public static class TestDatabase
     {
         Directory.CreateDirectory(Home);
         Environment.SetEnvironmentVariable("HOME", Home);
+        using var conn = new MySqlConnection("Server=127.0.0.1;Port=3306;User ID=zenroria;Password=zenroria");
+        conn.Open();
+        var made = new List<string>();
+        using (var reader = new MySqlCommand("SHOW DATABASES LIKE 'zenroria\\_t%'", conn).ExecuteReader())
+            while (reader.Read()) made.Add(reader.GetString(0));
+        foreach (string name in made)
+            new MySqlCommand($"DROP DATABASE `{name}`", conn).ExecuteNonQuery();
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace zenroRia.Migrations
         {
 			// Passing false keeps this raw statement inside the migration's transaction instead of
 			// suppressing it.
-			migrationBuilder.Sql("ALTER TABLE LogEvents MODIFY COLUMN EventDetails LONGTEXT;", false);
+			migrationBuilder.Sql("ALTER TABLE logevents MODIFY COLUMN EventDetails LONGTEXT;", false);
 
 			// oldType "text" must match the column's type before this migration.
 			migrationBuilder.AlterColumn<string>(
@@ -23,7 +23,7 @@ namespace zenroRia.Migrations
 
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-			migrationBuilder.Sql("ALTER TABLE LogEvents MODIFY COLUMN EventDetails LONGTEXT;", false);
+			migrationBuilder.Sql("ALTER TABLE logevents MODIFY COLUMN EventDetails LONGTEXT;", false);
 			// Narrowing to TEXT caps each value at 65,535 bytes. Rows longer than that are either
 			// truncated or make the ALTER fail, depending on the server's SQL mode.
 			migrationBuilder.AlterColumn<string>(

@@ -82,16 +82,16 @@ public class BackupSQL
 
 
             // Πίνακες με άμεση εξάρτηση από CompanyId
-            CopyTableData(tempDbConnectionString, "Companies", $"Id IN ({companyIdsInClause})");
+            CopyTableData(tempDbConnectionString, "companies", $"Id IN ({companyIdsInClause})");
 
             var invoiceIdsList = new List<long>();
             if (backupByFiscalYear)
             {
-                invoiceIdsList = GetIdsFromOriginalTable(_originalDatabaseName, "Invoices", $"CompanyId IN ({companyIdsInClause}){fiscalYearFilter}");
+                invoiceIdsList = GetIdsFromOriginalTable(_originalDatabaseName, "invoices", $"CompanyId IN ({companyIdsInClause}){fiscalYearFilter}");
             }
             else
             {
-                invoiceIdsList = GetIdsFromOriginalTable(_originalDatabaseName, "Invoices", $"CompanyId IN ({companyIdsInClause})");
+                invoiceIdsList = GetIdsFromOriginalTable(_originalDatabaseName, "invoices", $"CompanyId IN ({companyIdsInClause})");
             }
 
 
@@ -108,39 +108,39 @@ public class BackupSQL
 
             List<long> invoicePartyIds = GetInvoicePartyIdsFromOriginalDb(relevantInvoiceIdsInClause, fiscalYearToPass);
             string relevantInvoicePartyIdsInClause = invoicePartyIds.Any() ? string.Join(",", invoicePartyIds.Distinct()) : "0";
-            CopyTableData(tempDbConnectionString, "InvoiceParties", $"Id IN ({relevantInvoicePartyIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoiceparties", $"Id IN ({relevantInvoicePartyIdsInClause})");
 
             var invoicePublishDetailsIds = GetInvoicePublishDetailsIdsFromOriginalDb(relevantInvoiceIdsInClause, fiscalYearToPass);
             string relevantInvoicePublishDetailsIdsInClause = invoicePublishDetailsIds.Any() ? string.Join(",", invoicePublishDetailsIds.Distinct()) : "0";
-            CopyTableData(tempDbConnectionString, "invoicePublishDetails", $"Id IN ({relevantInvoicePublishDetailsIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoicepublishdetails", $"Id IN ({relevantInvoicePublishDetailsIdsInClause})");
 
             var invoiceotherDeliveryNoteHeadersIds = GetOtherDeliveryNoteHeaderIdsFromOriginalDb(relevantInvoiceIdsInClause, fiscalYearToPass);
             string relevantInvoiceOtherDeliveryNoteHeadersIdsInClause = invoiceotherDeliveryNoteHeadersIds.Any() ? string.Join(",", invoiceotherDeliveryNoteHeadersIds.Distinct()) : "0";
-            CopyTableData(tempDbConnectionString, "invoiceOtherDeliveryNoteHeaders", $"Id IN ({relevantInvoiceOtherDeliveryNoteHeadersIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoiceotherdeliverynoteheaders", $"Id IN ({relevantInvoiceOtherDeliveryNoteHeadersIdsInClause})");
 
 
 
             // The invoices are copied after the parties, publish details and delivery-note headers
             // that they point to.
-            CopyTableData(tempDbConnectionString, "Invoices", $"CompanyId IN ({companyIdsInClause}){fiscalYearFilter}"); // Η κύρια οντότητα
+            CopyTableData(tempDbConnectionString, "invoices", $"CompanyId IN ({companyIdsInClause}){fiscalYearFilter}"); // Η κύρια οντότητα
 
             // Πίνακες με έμμεση εξάρτηση από InvoiceModel (θα χρησιμοποιήσουμε τα IDs από το tempDB)
-            List<long> tempInvoiceIds = GetIdsFromTable(tempDbConnectionString, _temporaryDatabaseName, "Invoices");
+            List<long> tempInvoiceIds = GetIdsFromTable(tempDbConnectionString, _temporaryDatabaseName, "invoices");
             string tempInvoiceIdsInClause = tempInvoiceIds.Any() ? string.Join(",", tempInvoiceIds) : "0";
 
-            CopyTableData(tempDbConnectionString, "InvoiceDetails", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
-            CopyTableData(tempDbConnectionString, "invoiceEntityTypeModels", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
-            CopyTableData(tempDbConnectionString, "InvoiceErrors", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
-            CopyTableData(tempDbConnectionString, "invoiceMultipleConnectedMarks", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
-            CopyTableData(tempDbConnectionString, "invoiceOtherTransportDetails", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
-            CopyTableData(tempDbConnectionString, "InvoicePaymentMethods", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoicedetails", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoiceentitytypemodels", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoiceerrors", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoicemultipleconnectedmarks", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoiceothertransportdetails", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "invoicepaymentmethods", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
             // Log events are kept if they belong to a copied invoice or to one of the chosen
             // companies.
-            CopyTableData(tempDbConnectionString, "LogEvents", $"(InvoiceModelId IN ({tempInvoiceIdsInClause}) OR CompanyId IN ({companyIdsInClause}))"); // Μπορεί να έχει InvoiceModelId ή CompanyId
-            CopyTableData(tempDbConnectionString, "TotalTaxes", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
+            CopyTableData(tempDbConnectionString, "logevents", $"(InvoiceModelId IN ({tempInvoiceIdsInClause}) OR CompanyId IN ({companyIdsInClause}))"); // Μπορεί να έχει InvoiceModelId ή CompanyId
+            CopyTableData(tempDbConnectionString, "totaltaxes", $"InvoiceModelId IN ({tempInvoiceIdsInClause})");
 
             // 7. Εδώ προστίθεται η αντιγραφή του πίνακα __EFMigrationsHistory (χωρίς WHERE)
-            CopyTableData(tempDbConnectionString, "__EFMigrationsHistory");
+            CopyTableData(tempDbConnectionString, "__efmigrationshistory");
 
             string tessere = backupByFiscalYear ? $"και χρήση {fiscalYear}" : "";
 
@@ -346,10 +346,10 @@ public class BackupSQL
 
                     // Βήμα 2: Εκτέλεση του κύριου query χρησιμοποιώντας το JOIN με τον προσωρινό πίνακα
                     StringBuilder queryBuilder = new StringBuilder();
-                    queryBuilder.Append("SELECT DISTINCT ip.Id FROM `InvoiceParties` ip ");
+                    queryBuilder.Append("SELECT DISTINCT ip.Id FROM `invoiceparties` ip ");
                     // A party is taken if it plays any of the four roles on an invoice, so the
                     // party rows cover issuer, counterpart, delivery address and representative.
-                    queryBuilder.Append("INNER JOIN `Invoices` i ON ip.Id IN (i.IssuerId, i.CounterPartId, i.DeliveryAddressId, i.RepresentativeId) ");
+                    queryBuilder.Append("INNER JOIN `invoices` i ON ip.Id IN (i.IssuerId, i.CounterPartId, i.DeliveryAddressId, i.RepresentativeId) ");
                     queryBuilder.Append("INNER JOIN `temp_invoice_ids` tid ON i.Id = tid.id ");
                     if (fiscalYear.HasValue)
                     {
@@ -400,8 +400,8 @@ public class BackupSQL
         using (MySqlConnection connection = new MySqlConnection(originalDbConnectionString))
         {
             StringBuilder queryBuilder = new StringBuilder();
-            queryBuilder.Append("SELECT DISTINCT ipd.Id FROM `invoicePublishDetails` ipd ");
-            queryBuilder.Append("INNER JOIN `Invoices` i ON ipd.Id = i.PublishDetailsId ");
+            queryBuilder.Append("SELECT DISTINCT ipd.Id FROM `invoicepublishdetails` ipd ");
+            queryBuilder.Append("INNER JOIN `invoices` i ON ipd.Id = i.PublishDetailsId ");
             queryBuilder.Append($"WHERE i.Id IN ({invoiceIdsInClause})");
             if (fiscalYear.HasValue)
             {
@@ -431,8 +431,8 @@ public class BackupSQL
         using (MySqlConnection connection = new MySqlConnection(originalDbConnectionString))
         {
             StringBuilder queryBuilder = new StringBuilder();
-            queryBuilder.Append("SELECT DISTINCT odnh.Id FROM `invoiceOtherDeliveryNoteHeaders` odnh ");
-            queryBuilder.Append("INNER JOIN `Invoices` i ON odnh.Id = i.otherDeliveryNoteHeaderId ");
+            queryBuilder.Append("SELECT DISTINCT odnh.Id FROM `invoiceotherdeliverynoteheaders` odnh ");
+            queryBuilder.Append("INNER JOIN `invoices` i ON odnh.Id = i.otherDeliveryNoteHeaderId ");
             queryBuilder.Append($"WHERE i.Id IN ({invoiceIdsInClause})");
             if (fiscalYear.HasValue)
             {
@@ -594,20 +594,20 @@ public class BackupSQL
         // in which the backup copies them.
         List<string> tablesToMerge = new List<string>
     {
-        "Companies",
-        "InvoiceParties",
-        "invoicePublishDetails",
-        "invoiceOtherDeliveryNoteHeaders",
-        "Invoices",
-        "InvoiceDetails",
-        "invoiceEntityTypeModels",
-        "InvoiceErrors",
-        "invoiceMultipleConnectedMarks",
-        "invoiceOtherTransportDetails",
-        "InvoicePaymentMethods",
-        "LogEvents",
-        "TotalTaxes",
-        "__EFMigrationsHistory"
+        "companies",
+        "invoiceparties",
+        "invoicepublishdetails",
+        "invoiceotherdeliverynoteheaders",
+        "invoices",
+        "invoicedetails",
+        "invoiceentitytypemodels",
+        "invoiceerrors",
+        "invoicemultipleconnectedmarks",
+        "invoiceothertransportdetails",
+        "invoicepaymentmethods",
+        "logevents",
+        "totaltaxes",
+        "__efmigrationshistory"
     };
 
         // Both connections stay open for the whole merge. Reads come from the temporary database
@@ -790,23 +790,23 @@ public class BackupSQL
         List<string> tablesToDelete = new List<string>
         {
             // --- ΠΙΝΑΚΕΣ ΜΕΓΑΛΗΣ ΕΞΑΡΤΗΣΗΣ ΔΕΔΟΜΕΝΩΝ (Διαγράφονται πρώτα) ---
-            "InvoiceDetails",
-            "invoiceEntityTypeModels",
-            "InvoiceErrors",
-            "invoiceMultipleConnectedMarks",
-            "invoiceOtherTransportDetails",
-            "InvoicePaymentMethods",
-            "LogEvents",
-            "TotalTaxes",
-            "Invoices",
+            "invoicedetails",
+            "invoiceentitytypemodels",
+            "invoiceerrors",
+            "invoicemultipleconnectedmarks",
+            "invoiceothertransportdetails",
+            "invoicepaymentmethods",
+            "logevents",
+            "totaltaxes",
+            "invoices",
 
             // --- ΠΙΝΑΚΕΣ INVOICE HEADER (Μετά τα δεδομένα των Invoices) ---
-            "invoiceOtherDeliveryNoteHeaders",
-            "invoicePublishDetails",
+            "invoiceotherdeliverynoteheaders",
+            "invoicepublishdetails",
 
             // --- ΒΑΣΙΚΕΣ ΟΝΤΟΤΗΤΕΣ ---
-            "Companies",
-            "InvoiceParties"
+            "companies",
+            "invoiceparties"
         };
 
         using (MySqlConnection connection = new MySqlConnection(_connectionString))

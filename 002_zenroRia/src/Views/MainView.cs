@@ -111,7 +111,7 @@ namespace zenroRia.Views
                     // alone.
                     if (result != null && result.ToString().ToUpper() != "LONGTEXT")
                     {
-                        string alterQuery = "ALTER TABLE LogEvents MODIFY COLUMN EventDetails LONGTEXT;";
+                        string alterQuery = "ALTER TABLE logevents MODIFY COLUMN EventDetails LONGTEXT;";
 
                         using (var alterCmd = new MySqlCommand(alterQuery, conn))
                         {
