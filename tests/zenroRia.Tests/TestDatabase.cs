@@ -11,23 +11,23 @@ namespace zenroRia.Tests;
 /// <summary>
 /// Points HOME at a temporary folder (where SettingsService keeps config.json) and the program's
 /// settings at a new MariaDB database of the user that stubs/start-mariadb.sh creates; the
-/// databases that earlier runs made are dropped first.
+/// databases it makes are dropped when the run ends.
 /// </summary>
 public static class TestDatabase
 {
     public static readonly string Home = Path.Combine(Path.GetTempPath(), "zenroria-tests-" + Guid.NewGuid().ToString("N")[..8]);
+    static readonly List<string> Made = new();
 
     static TestDatabase()
     {
         Directory.CreateDirectory(Home);
         Environment.SetEnvironmentVariable("HOME", Home);
-        using var conn = new MySqlConnection("Server=127.0.0.1;Port=3306;User ID=zenroria;Password=zenroria");
-        conn.Open();
-        var made = new List<string>();
-        using (var reader = new MySqlCommand("SHOW DATABASES LIKE 'zenroria\\_t%'", conn).ExecuteReader())
-            while (reader.Read()) made.Add(reader.GetString(0));
-        foreach (string name in made)
-            new MySqlCommand($"DROP DATABASE `{name}`", conn).ExecuteNonQuery();
+        AppDomain.CurrentDomain.ProcessExit += (_, _) => Parallel.ForEach(Made, name =>
+        {
+            using var conn = new MySqlConnection("Server=127.0.0.1;Port=3306;User ID=zenroria;Password=zenroria;Pooling=false");
+            conn.Open();
+            new MySqlCommand($"DROP DATABASE IF EXISTS `{name}`", conn).ExecuteNonQuery();
+        });
     }
 
     /// <summary>
@@ -36,6 +36,7 @@ public static class TestDatabase
     public static string UseNewDatabase(string prefix = "zenroria_t")
     {
         string name = prefix + Guid.NewGuid().ToString("N")[..10];
+        Made.Add(name);
         SettingsService.SaveSettingsToJson(new SettingsModel
         {
             Server = "127.0.0.1", Port = "3306", Database = name, UserName = "zenroria", Password = "zenroria"
