@@ -55,6 +55,12 @@ public class MyDataTests
         Assert.Equal(MyDataStatus.ErrorFromMyData, stored.Status);
         Assert.Equal(0, stored.Mark);
         Assert.Contains(stored.Errors, e => e.ErrorCode == "102" && e.ErrorCategory == "ValidationError");
+
+        // a new send's outcome replaces the earlier errors
+        int count = stored.Errors.Count;
+        Services.InvoiceService.SendInvoiceToMyDataTCP(A, stored, new InvoiceContext());
+        Assert.Equal(count, stored.Errors.Count);
+        Assert.Equal(count, Services.InvoiceService.GetInvoiceDetails(stored.Id).Errors.Count);
     }
 
     [Fact]
@@ -67,6 +73,18 @@ public class MyDataTests
         InvoiceModel stored = Services.InvoiceService.GetInvoiceDetails(sent.Id);
         Assert.Equal(MyDataStatus.DeletedFromMyData, stored.Status);
         Assert.True(stored.CancelledByMark > stored.Mark);
+    }
+
+    [Fact]
+    public void A_refused_cancel_keeps_the_status_and_carries_the_refusal()
+    {
+        InvoiceModel sent = Send(A, VatA, VatB, out _);
+        sent.Mark = 400000000000001;
+
+        Services.InvoiceService.CancelInvoice(new() { sent }, A, Services.LogEventService);
+
+        Assert.Equal(MyDataStatus.OkMyData, sent.Status);
+        Assert.NotEmpty(Assert.Single(sent.Errors).ErrorMessage);
     }
 
     [Fact]

@@ -20,6 +20,9 @@ namespace zenroRia.Services
         {
             invoice.LogEvents ??= new List<LogEventModel>();
             invoice.Errors ??= new List<InvoiceErrorModel>();
+            // this send's outcome replaces the errors of an earlier one
+            context?.InvoiceErrors.RemoveRange(invoice.Errors.Where(e => e.Id != 0));
+            invoice.Errors.Clear();
             string answer;
             Response response = null;
             try
@@ -58,7 +61,7 @@ namespace zenroRia.Services
 
         /// <summary>
         /// Cancels each invoice by its mark. A cancelled invoice keeps the cancellation's mark and
-        /// becomes DeletedFromMyData; a refusal is kept in its log. A request of the accounting
+        /// becomes DeletedFromMyData; a refusal is kept in its log and errors. A request of the accounting
         /// program (type other than 0) is answered.
         /// </summary>
         public void CancelInvoice(List<InvoiceModel> invoices, CompanyModel company, LogEventService logEventService, int type = 0, ConnectedObject client = null)
@@ -81,12 +84,15 @@ namespace zenroRia.Services
                     {
                         title = "Αποτυχία ακύρωσης MyData";
                         details = response?.Errors == null ? answer : string.Join("\n", response.Errors.Select(e => e.Code + " " + e.Message));
+                        foreach (Error error in response?.Errors ?? new[] { new Error { Message = answer } })
+                            (invoice.Errors ??= new()).Add(new InvoiceErrorModel { ErrorCode = error.Code, ErrorMessage = error.Message, ErrorCategory = response?.StatusCode });
                     }
                 }
                 catch (HttpRequestException ex)
                 {
                     title = "Αποτυχία ακύρωσης MyData";
                     details = ex.Message;
+                    (invoice.Errors ??= new()).Add(new InvoiceErrorModel { ErrorMessage = ex.Message });
                 }
 
                 // An invoice rebuilt from the accounting program's line has no row to update.

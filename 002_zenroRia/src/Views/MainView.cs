@@ -592,11 +592,11 @@ namespace zenroRia.Views
                 if (client != null)
                 {
                     // pass client to processMyData
-                    ProcessMyDataRequest(item, _selectedCompany, content, client);
+                    ProcessMyDataRequest(item, companyId, content, client);
                     continue;
                 }
 
-                ProcessMyDataRequest(item, _selectedCompany, content);
+                ProcessMyDataRequest(item, companyId, content);
             }
         }
 
@@ -788,7 +788,7 @@ namespace zenroRia.Views
                 
                 if (toSendIncomingToLegacy != null)
                 {
-                    _services.InvoiceService.ResendReplyToLegacy(new List<InvoiceModel>(toSendIncomingToLegacy), _selectedCompany, _services.LogEventService);
+                    _services.InvoiceService.ResendReplyToLegacy(new List<InvoiceModel>(toSendIncomingToLegacy), company, _services.LogEventService);
                 }
 
                 UpdateLogEventDataTable();
@@ -827,10 +827,9 @@ namespace zenroRia.Views
                 DateTime fromDate = DateTime.Parse(line[5]);
                 DateTime tillDate = DateTime.Parse(line[6]);
 
-                // The sync uses the selected company, not the company passed in.
-                List<InvoiceModel> invoicesToSync = _services.InvoiceService.GetInvoicesByCompany(_selectedCompany.Id, fromDate, tillDate);
+                List<InvoiceModel> invoicesToSync = _services.InvoiceService.GetInvoicesByCompany(company.Id, fromDate, tillDate);
                 
-                message = _services.InvoiceService.SyncWithLegacyDatabaseNew(invoicesToSync, _selectedCompany, fromDate, tillDate, _services.LogEventService, client);
+                message = _services.InvoiceService.SyncWithLegacyDatabaseNew(invoicesToSync, company, fromDate, tillDate, _services.LogEventService, client);
             }
             catch
             {
