@@ -198,6 +198,7 @@ namespace zenroRia.Views
             this.compNameTextBox.Name = "compNameTextBox";
             this.compNameTextBox.Size = new System.Drawing.Size(300, 23);
             this.compNameTextBox.TabIndex = 1;
+            this.compNameTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.TextBoxesValidating);
             // 
             // compNameLabel
             // 

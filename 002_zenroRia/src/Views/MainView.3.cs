@@ -209,13 +209,9 @@ namespace zenroRia.Views
 
         }
 
-        /// <summary>
-        /// This guard checks _invoicesTriton. ShowInvoiceTritonButton_Click checks
-        /// _invoicesTritonGrid instead.
-        /// </summary>
         private void ShowLogTritonEventView()
         {
-            if (_invoicesTriton == null)
+            if (_invoicesTritonGrid == null)
             {
                 return;
             }
@@ -451,8 +447,7 @@ namespace zenroRia.Views
                 if (_selectedCompany != null)
                 {
 
-                    // Loads the invoices with the page number as it was before the reset to 1
-                    // further down.
+                    _currentInvoicePage = 1;
                     _invoicesGrid = _services.InvoiceService.GetInvoicesByCompany(_selectedCompany.Id, _currentInvoicePage, fromDateTimePicker.Value, tillDateTimePicker.Value);
 
                     Invoke((MethodInvoker)(() =>
@@ -461,7 +456,6 @@ namespace zenroRia.Views
                         invoiceDataGridView.DataSource = invoices;
                     }));
 
-                    _currentInvoicePage = 1;
                     // The page count depends on the freshly selected company, so it is recomputed
                     // before the total label is written.
                     UpdateTotalPages();
@@ -864,9 +858,9 @@ namespace zenroRia.Views
             if (_totalIncomingPages == 0)
             {
                 // Καθαρισμός προηγούμενων αποτελεσμάτων
-                if (_invoicesTriton != null)
+                if (_invoicesTritonGrid != null)
                 {
-                    _invoicesTriton.Clear();
+                    _invoicesTritonGrid.Clear();
                 }
 
                 invoiceTritonDataGridView.DataSource = null;

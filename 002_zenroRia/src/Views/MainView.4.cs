@@ -48,12 +48,12 @@ namespace zenroRia.Views {
 
                 // This runs each time a status cell is formatted and recolours every row, not just
                 // the one being formatted. The greying therefore follows changes in
-                // _invoicesTriton.
+                // _invoicesTritonGrid.
                 foreach (DataGridViewRow? row in invoiceTritonDataGridView.Rows) {
                     // Rows are matched to the cached incoming list by the first cell, taken as the
                     // invoice Id. A row whose invoice has a nonzero CancelledByMark is greyed out,
                     // so cancelled invoices stand out in the grid.
-                    InvoiceModel? inv = _invoicesTriton?.FirstOrDefault(x => x.Id == Convert.ToInt64(row.Cells[0].Value));
+                    InvoiceGridViewModelTriton? inv = _invoicesTritonGrid?.FirstOrDefault(x => x.Id == Convert.ToInt64(row.Cells[0].Value));
                     if (inv != null && inv.CancelledByMark != 0L) {
                         row.DefaultCellStyle.BackColor = System.Drawing.Color.LightGray;
                     }

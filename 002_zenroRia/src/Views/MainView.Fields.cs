@@ -23,7 +23,6 @@ namespace zenroRia.Views
         private CompanyModel _selectedCompany;
         private InvoiceModel _selectedInvoice;
         private List<InvoiceModel> _invoices;
-        private List<InvoiceModel> _invoicesTriton;
         private List<InvoiceGridViewModel> _invoicesGrid;
         private List<InvoiceGridViewModelTriton> _invoicesTritonGrid;
         private List<LogEventModel> _logEvents;

@@ -440,15 +440,13 @@ namespace zenroRia.Views
                 _selectedCompany = GetSelectedCompany();
                 // Any exception here, including no company being selected, is swallowed by the
                 // empty catch below, and the grid keeps its previous contents.
+                _currentInvoicePage = 1;
                 _invoicesGrid = _services.InvoiceService.GetInvoicesByCompany(_selectedCompany.Id, _currentInvoicePage, fromDateTimePicker.Value, tillDateTimePicker.Value);
 
                 // Wrap in SortableBindingList
                 var sortableList = new SortableBindingList<InvoiceGridViewModel>(_invoicesGrid);
 
                 invoiceDataGridView.DataSource = sortableList;
-                // The page is reset only after the query above has already run with the previous
-                // page number, so the grid may show that page while the counters report page 1.
-                _currentInvoicePage = 1;
                 UpdateTotalPages();
 
                 labelTotalInvoices.Text = "Σύνολο Παραστατικών: " + _totalInvoices;
