@@ -25,10 +25,11 @@ public class MyDataTests
         InvoiceModel invoice = new()
         {
             CompanyId = company.Id, Date = DateTime.Today, ReceivedDate = DateTime.Now, Status = MyDataStatus.ReceivedLegacy,
+            System = 1, Kinisi = 2, Parast = "ΤΔΑ", Katax = 3, ExternalSystemId = Guid.NewGuid().ToString("N"),
             InvoiceSeries = "T", InvoiceNumber = Guid.NewGuid().ToString("N")[..8], InvoiceType = "1.1", Currency = "EUR",
             Issuer = new() { VatNumber = issuerVat, Country = "GR" }, CounterPart = new() { VatNumber = counterpartVat, Country = "GR", City = "Αθήνα" },
             PaymentMethod = 3, PaymentMethodAmount = 124, LogEvents = new(),
-            Details = new() { new() { LineNum = 1, NetValue = 100, VatCategory = 1, VatAmount = 24, ClfType = "E3_561_001", ClfCategory = "category1_1" } }
+            Details = new() { new() { LineNum = 1, EntityName = "Eidos 1", NetValue = 100, TotalValue = 124, VatCategory = 1, VatAmount = 24, VatPercent = 24, ClfType = "E3_561_001", ClfCategory = "category1_1" } }
         };
         Services.InvoiceService.SaveInvoices(new() { invoice });
         answer = Services.InvoiceService.SendInvoiceToMyDataTCP(company, invoice, new InvoiceContext());
@@ -92,13 +93,29 @@ public class MyDataTests
         Services.InvoiceService.UpdateInvoice(changed);
         InvoiceModel missing = Send(A, VatA, VatB, out _);
         Services.InvoiceService.DeleteInvoice(missing);
+        InvoiceModel manual = Send(A, VatA, VatB, out _);
+        manual.Status = MyDataStatus.DeleteManual;
+        Services.InvoiceService.UpdateInvoice(manual);
 
         List<InvoiceModel> result = Services.InvoiceService.GetInvoicesToSync(A, Services.LogEventService).Ok;
 
         Assert.DoesNotContain(result, i => i.Mark == same.Mark);
         Assert.Contains(result, i => i.Id == changed.Id && i.Status == MyDataStatus.Conflict);
-        Assert.Contains(result, i => i.Mark == changed.Mark && i.Status == MyDataStatus.RecievedTransmitted);
         Assert.Contains(result, i => i.Mark == missing.Mark && i.Status == MyDataStatus.ToBeCreated && i.Id != 0);
+        Assert.DoesNotContain(result, i => i.Mark == manual.Mark);
+
+        // "Συγχρονισμός" as SyncMyDataView.syncButton_Click does it
+        InvoiceModel copy = result.Single(i => i.Mark == changed.Mark && i.Status == MyDataStatus.RecievedTransmitted);
+        copy.Status = MyDataStatus.OkMyData;
+        Services.InvoiceService.UpdateInvoice(copy, result.Single(i => i.Id == changed.Id));
+        copy.Status = MyDataStatus.RecievedTransmitted;
+        Services.InvoiceService.DeleteInvoices(result.Where(i => i.Status == MyDataStatus.ToBeDeleted || i.Status == MyDataStatus.RecievedTransmitted).ToList());
+
+        InvoiceModel resolved = Services.InvoiceService.GetInvoiceDetails(changed.Id);
+        Assert.Equal((changed.System, changed.Kinisi, changed.Parast, changed.Katax, changed.ExternalSystemId, changed.ReceivedDate),
+            (resolved.System, resolved.Kinisi, resolved.Parast, resolved.Katax, resolved.ExternalSystemId, resolved.ReceivedDate));
+        Assert.Equal("Eidos 1", resolved.Details.Single().EntityName);
+        Assert.Null(resolved.Details[0].LineComments);
     }
 
     [Fact]

@@ -42,11 +42,8 @@ namespace zenroRia.Database
                 oldInvoice.PublishDetails = updatedInvoice.PublishDetails;
 
                 oldInvoice.otherDeliveryNoteHeader = updatedInvoice.otherDeliveryNoteHeader;
-                // Update InvoiceDetailsList
-                oldInvoice.Details = updatedInvoice.Details;
-
-                // Update InvoiceTotalTaxes
-                oldInvoice.TotalTaxes = updatedInvoice.TotalTaxes;
+                // Details and TotalTaxes keep the new rows Update copied from updatedInvoice's; its own
+                // rows are deleted with it (SyncMyDataView deletes myDATA's copy after this).
 
                 oldInvoice.PaymentMethods = updatedInvoice.PaymentMethods;
                 oldInvoice.otherCorrelatedEntities = updatedInvoice.otherCorrelatedEntities;

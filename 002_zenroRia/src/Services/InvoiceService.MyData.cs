@@ -150,7 +150,8 @@ namespace zenroRia.Services
         /// <summary>
         /// Compares what myDATA holds of the company's own invoices with the accepted ones stored:
         /// a stored one that differs is a Conflict beside myDATA's copy (RecievedTransmitted, same
-        /// mark); one only at myDATA is ToBeCreated; one only here is ToBeDeleted. myDATA's copies
+        /// mark); one only at myDATA is ToBeCreated, unless its mark is stored here under another
+        /// status (cancelled here by hand, say); one only here is ToBeDeleted. myDATA's copies
         /// are stored as RecievedTransmitted rows until the sync is done.
         /// </summary>
         public Result<List<InvoiceModel>> GetInvoicesToSync(CompanyModel company, LogEventService logEventService)
@@ -167,13 +168,14 @@ namespace zenroRia.Services
 
             // rows of an earlier comparison that was not synced
             _repository.DeleteInvoices(_repository.GetTransInvoices(company.Id));
-            List<InvoiceModel> local = _repository.GetInvoicesToCompare(company.Id, new DateTime(1000, 1, 1), new DateTime(9999, 12, 31));
+            List<InvoiceModel> stored = _repository.GetInvoicesByCompany(company.Id, new DateTime(1000, 1, 1), new DateTime(9999, 12, 31), null);
+            List<InvoiceModel> local = stored.Where(x => x.Status == MyDataStatus.OkMyData).ToList();
             List<InvoiceModel> result = new List<InvoiceModel>();
             List<InvoiceModel> copies = new List<InvoiceModel>();
             foreach (Invoice xml in transmitted.Where(x => x.CancelledByMark == null))
             {
-                InvoiceModel copy = GetInvoiceFromXml(xml, company, MyDataStatus.RecievedTransmitted);
-                InvoiceModel own = local.FirstOrDefault(x => x.Mark == copy.Mark);
+                InvoiceModel own = local.FirstOrDefault(x => x.Mark == xml.Mark);
+                InvoiceModel copy = GetInvoiceFromXml(xml, company, MyDataStatus.RecievedTransmitted, own);
                 if (own != null)
                 {
                     local.Remove(own);
@@ -182,6 +184,8 @@ namespace zenroRia.Services
                     own.Status = MyDataStatus.Conflict;
                     result.Add(own);
                 }
+                else if (stored.Any(x => x.Mark == xml.Mark))
+                    continue;
                 copies.Add(copy);
                 result.Add(copy);
             }
@@ -380,11 +384,14 @@ namespace zenroRia.Services
 
         /// <summary>
         /// An invoice received from myDATA as the program stores it, with its parties and lines.
+        /// What myDATA does not hold (the eData key, the lines' own fields) is the stored invoice's
+        /// of the same mark, when given.
         /// </summary>
-        private static InvoiceModel GetInvoiceFromXml(Invoice xml, CompanyModel company, MyDataStatus status)
+        private static InvoiceModel GetInvoiceFromXml(Invoice xml, CompanyModel company, MyDataStatus status, InvoiceModel own = null)
         {
             InvoiceHeader header = xml.InvoiceHeader;
             InvoiceSummary summary = xml.InvoiceSummary;
+            own ??= new InvoiceModel { ReceivedDate = DateTime.Now, Details = new List<InvoiceDetailsModel>() };
             return new InvoiceModel
             {
                 CompanyId = company.Id,
@@ -395,7 +402,12 @@ namespace zenroRia.Services
                 CancelledByMark = xml.CancelledByMark ?? 0,
                 transmissionFailure = xml.TransmissionFailure ?? 0,
                 Date = header.IssueDate,
-                ReceivedDate = DateTime.Now,
+                ReceivedDate = own.ReceivedDate,
+                System = own.System,
+                Kinisi = own.Kinisi,
+                Parast = own.Parast,
+                Katax = own.Katax,
+                ExternalSystemId = own.ExternalSystemId,
                 InvoiceSeries = header.Series,
                 InvoiceNumber = header.Aa,
                 InvoiceType = header.InvoiceType,
@@ -418,7 +430,7 @@ namespace zenroRia.Services
                 totalCancelDeliveryOrders = header.TotalCancelDeliveryOrders ?? false,
                 Issuer = GetParty(xml.Issuer),
                 CounterPart = GetParty(xml.Counterpart),
-                Details = (xml.InvoiceDetails ?? new InvoiceRow[0]).Select(GetDetail).ToList(),
+                Details = (xml.InvoiceDetails ?? new InvoiceRow[0]).Select(r => GetDetail(r, own.Details.FirstOrDefault(d => d.LineNum == r.LineNumber))).ToList(),
                 PaymentMethods = (xml.PaymentMethods ?? new PaymentMethod[0]).Select((p, i) => new PaymentMethodDetailTypeModel
                 {
                     aa = i + 1, type = (int)p.PaymentMethodType, amount = p.Amount, paymentMethodInfo = p.Info, tipAmount = p.tipAmount,
@@ -441,8 +453,12 @@ namespace zenroRia.Services
             };
         }
 
-        private static InvoiceDetailsModel GetDetail(InvoiceRow row)
+        // the VAT rate of each myDATA VAT category (8: without VAT)
+        private static readonly decimal[] VatRates = { 0, 24, 13, 6, 17, 9, 4, 0, 0, 3, 4 };
+
+        private static InvoiceDetailsModel GetDetail(InvoiceRow row, InvoiceDetailsModel own)
         {
+            own ??= new InvoiceDetailsModel();
             IncomeClassification income = row.IncomeClassification?.FirstOrDefault();
             ExpenseClassification expense = row.ExpensesClassification?.FirstOrDefault(c => c.ClassificationType?.StartsWith("VAT_") != true);
             return new InvoiceDetailsModel
@@ -456,9 +472,22 @@ namespace zenroRia.Services
                 MeasurementUnit = row.MeasurementUnit ?? 0,
                 InvoiceDetailType = row.InvoiceDetailType ?? 0,
                 NetValue = row.NetValue,
+                TotalValue = row.NetValue + row.VatAmount,
                 VatCategory = row.VatCategory,
+                VatPercent = VatRates.ElementAtOrDefault(row.VatCategory),
                 VatAmount = row.VatAmount,
                 VatExemptionCategory = row.VatExemptionCategory ?? 0,
+                EntityName = own.EntityName,
+                VatCategoryUbl = own.VatCategoryUbl,
+                VatExemptionUbl = own.VatExemptionUbl,
+                MeasurementUnitUbl = own.MeasurementUnitUbl,
+                CpvCode = own.CpvCode,
+                TaxCategory = own.TaxCategory,
+                TaxCategoryUbl = own.TaxCategoryUbl,
+                UnderlyingValue = own.UnderlyingValue,
+                TaxPercent = own.TaxPercent,
+                SelfBillingRemarkType = own.SelfBillingRemarkType,
+                NegativeSign = own.NegativeSign,
                 discountOption = row.DiscountOption ?? false,
                 WithHeldAmount = row.WithheldAmount ?? 0,
                 WithHeldPercentCategory = row.WithheldPercentCategory ?? 0,
