@@ -46,9 +46,7 @@ namespace zenroRia.Services
             else
             {
                 invoice.Status = MyDataStatus.ErrorFromMyData;
-                Error[] errors = response?.Errors ?? new[] { new Error { Message = answer } };
-                foreach (Error error in errors)
-                    invoice.Errors.Add(new InvoiceErrorModel { ErrorCode = error.Code, ErrorMessage = error.Message, ErrorCategory = response?.StatusCode });
+                Error[] errors = AddErrors(invoice, response, answer);
                 invoice.LogEvents.Add(new LogEventModel(DateTime.Now, "Αποτυχία MyData", string.Join("\n", errors.Select(e => e.Code + " " + e.Message)), company.Id));
             }
 
@@ -84,15 +82,14 @@ namespace zenroRia.Services
                     {
                         title = "Αποτυχία ακύρωσης MyData";
                         details = response?.Errors == null ? answer : string.Join("\n", response.Errors.Select(e => e.Code + " " + e.Message));
-                        foreach (Error error in response?.Errors ?? new[] { new Error { Message = answer } })
-                            (invoice.Errors ??= new()).Add(new InvoiceErrorModel { ErrorCode = error.Code, ErrorMessage = error.Message, ErrorCategory = response?.StatusCode });
+                        AddErrors(invoice, response, answer);
                     }
                 }
                 catch (HttpRequestException ex)
                 {
                     title = "Αποτυχία ακύρωσης MyData";
                     details = ex.Message;
-                    (invoice.Errors ??= new()).Add(new InvoiceErrorModel { ErrorMessage = ex.Message });
+                    AddErrors(invoice, null, ex.Message);
                 }
 
                 // An invoice rebuilt from the accounting program's line has no row to update.
@@ -102,6 +99,18 @@ namespace zenroRia.Services
 
             if (type != 0)
                 ReplyToLegacy(company, type, invoices, client);
+        }
+
+        /// <summary>
+        /// Adds myDATA's errors to the invoice's, or the answer itself when it holds none, and
+        /// returns them.
+        /// </summary>
+        private static Error[] AddErrors(InvoiceModel invoice, Response response, string answer)
+        {
+            Error[] errors = response?.Errors ?? new[] { new Error { Message = answer } };
+            foreach (Error error in errors)
+                (invoice.Errors ??= new()).Add(new InvoiceErrorModel { ErrorCode = error.Code, ErrorMessage = error.Message, ErrorCategory = response?.StatusCode });
+            return errors;
         }
 
         /// <summary>
