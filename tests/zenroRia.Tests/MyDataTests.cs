@@ -27,7 +27,8 @@ public class MyDataTests
             CompanyId = company.Id, Date = DateTime.Today, ReceivedDate = DateTime.Now, Status = MyDataStatus.ReceivedLegacy,
             System = 1, Kinisi = 2, Parast = "ΤΔΑ", Katax = 3, ExternalSystemId = Guid.NewGuid().ToString("N"),
             InvoiceSeries = "T", InvoiceNumber = Guid.NewGuid().ToString("N")[..8], InvoiceType = "1.1", Currency = "EUR",
-            Issuer = new() { VatNumber = issuerVat, Country = "GR" }, CounterPart = new() { VatNumber = counterpartVat, Country = "GR", City = "Αθήνα" },
+            Issuer = new() { VatNumber = issuerVat, Country = "GR", Name = "Εκδότης", Street = "Ερμού" },
+            CounterPart = new() { VatNumber = counterpartVat, Country = "GR", Name = "Λήπτης", City = "Αθήνα" },
             PaymentMethod = 3, PaymentMethodAmount = 124, LogEvents = new(),
             Details = new() { new() { LineNum = 1, EntityName = "Eidos 1", NetValue = 100, TotalValue = 124, VatCategory = 1, VatAmount = 24, VatPercent = 24, ClfType = "E3_561_001", ClfCategory = "category1_1" } }
         };
@@ -80,12 +81,20 @@ public class MyDataTests
     public void A_refused_cancel_keeps_the_status_and_carries_the_refusal()
     {
         InvoiceModel sent = Send(A, VatA, VatB, out _);
+        long mark = sent.Mark;
         sent.Mark = 400000000000001;
 
         Services.InvoiceService.CancelInvoice(new() { sent }, A, Services.LogEventService);
 
         Assert.Equal(MyDataStatus.OkMyData, sent.Status);
         Assert.NotEmpty(Assert.Single(sent.Errors).ErrorMessage);
+
+        // a later cancel's outcome replaces the refusal
+        sent.Mark = mark;
+        Services.InvoiceService.CancelInvoice(new() { sent }, A, Services.LogEventService);
+        Assert.Equal(MyDataStatus.DeletedFromMyData, sent.Status);
+        Assert.Empty(sent.Errors);
+        Assert.Empty(Services.InvoiceService.GetInvoiceDetails(sent.Id).Errors);
     }
 
     [Fact]
@@ -108,6 +117,10 @@ public class MyDataTests
         InvoiceModel same = Send(A, VatA, VatB, out _);
         InvoiceModel changed = Send(A, VatA, VatB, out _);
         changed.Details[0].LineComments = "αλλαγή";
+        changed.PaymentMethods = new() { new() { aa = 1, type = 3, amount = 124 } };
+        changed.multipleConnectedMarks = new() { new() { Mark = 42 } };
+        changed.otherTransportDetails = new() { new() { vehicleNumber = "ΙΚΑ1234" } };
+        changed.otherCorrelatedEntities = new() { new() { type = 1, entityData = new() { VatNumber = VatB, City = "Αθήνα", Street = "Ερμού", Number = "1", PostalCode = "10563" } } };
         Services.InvoiceService.UpdateInvoice(changed);
         InvoiceModel missing = Send(A, VatA, VatB, out _);
         Services.InvoiceService.DeleteInvoice(missing);
@@ -134,6 +147,11 @@ public class MyDataTests
             (resolved.System, resolved.Kinisi, resolved.Parast, resolved.Katax, resolved.ExternalSystemId, resolved.ReceivedDate));
         Assert.Equal("Eidos 1", resolved.Details.Single().EntityName);
         Assert.Null(resolved.Details[0].LineComments);
+        Assert.Equal(124, Assert.Single(resolved.PaymentMethods).amount);
+        Assert.Equal((3, 124m), (resolved.PaymentMethod, resolved.PaymentMethodAmount));
+        Assert.Equal(("Εκδότης", "Ερμού", "Λήπτης"), (resolved.Issuer.Name, resolved.Issuer.Street, resolved.CounterPart.Name));
+        Assert.Equal((42L, "ΙΚΑ1234", VatB), (Assert.Single(resolved.multipleConnectedMarks).Mark, Assert.Single(resolved.otherTransportDetails).vehicleNumber,
+            Assert.Single(resolved.otherCorrelatedEntities).entityData.VatNumber));
     }
 
     [Fact]

@@ -27,8 +27,9 @@ namespace zenroRia.Database
                     return;
                 }
 
-                // Update properties
-
+                // Update properties; the new payments replace the stored ones, to which Update would add
+                ctx.RemoveRange(oldInvoice.PaymentMethods);
+                oldInvoice.PaymentMethods = null;
                 oldInvoice.Update(updatedInvoice);
 
 
@@ -42,13 +43,10 @@ namespace zenroRia.Database
                 oldInvoice.PublishDetails = updatedInvoice.PublishDetails;
 
                 oldInvoice.otherDeliveryNoteHeader = updatedInvoice.otherDeliveryNoteHeader;
-                // Details and TotalTaxes keep the new rows Update copied from updatedInvoice's; its own
-                // rows are deleted with it (SyncMyDataView deletes myDATA's copy after this).
+                // Details, TotalTaxes and PaymentMethods keep the new rows Update copied from
+                // updatedInvoice's; its own rows are deleted with it (SyncMyDataView deletes myDATA's
+                // copy after this). The other lists, which myDATA's copy does not hold, stay.
 
-                oldInvoice.PaymentMethods = updatedInvoice.PaymentMethods;
-                oldInvoice.otherCorrelatedEntities = updatedInvoice.otherCorrelatedEntities;
-                oldInvoice.otherTransportDetails = updatedInvoice.otherTransportDetails;
-                oldInvoice.multipleConnectedMarks = updatedInvoice.multipleConnectedMarks;
                 ctx.SaveChanges();
             }
         }

@@ -19,10 +19,7 @@ namespace zenroRia.Services
         public string SendInvoiceToMyDataTCP(CompanyModel company, InvoiceModel invoice, InvoiceContext context)
         {
             invoice.LogEvents ??= new List<LogEventModel>();
-            invoice.Errors ??= new List<InvoiceErrorModel>();
-            // this send's outcome replaces the errors of an earlier one
-            context?.InvoiceErrors.RemoveRange(invoice.Errors.Where(e => e.Id != 0));
-            invoice.Errors.Clear();
+            RemoveErrors(invoice, context);
             string answer;
             Response response = null;
             try
@@ -67,6 +64,7 @@ namespace zenroRia.Services
             foreach (InvoiceModel invoice in invoices)
             {
                 string title, details;
+                RemoveErrors(invoice, null);
                 try
                 {
                     string answer = MyDataRequest(company, HttpMethod.Post, "CancelInvoice?mark=" + invoice.Mark, null);
@@ -99,6 +97,21 @@ namespace zenroRia.Services
 
             if (type != 0)
                 ReplyToLegacy(company, type, invoices, client);
+        }
+
+        /// <summary>
+        /// A request's outcome replaces the errors of an earlier one: they are removed from the
+        /// invoice and from the database, on the caller's context or, with none, at once.
+        /// </summary>
+        private static void RemoveErrors(InvoiceModel invoice, InvoiceContext context)
+        {
+            invoice.Errors ??= new List<InvoiceErrorModel>();
+            InvoiceContext ctx = context ?? new InvoiceContext();
+            ctx.InvoiceErrors.RemoveRange(invoice.Errors.Where(e => e.Id != 0));
+            if (context == null)
+                using (ctx)
+                    ctx.SaveChanges();
+            invoice.Errors.Clear();
         }
 
         /// <summary>
@@ -399,8 +412,8 @@ namespace zenroRia.Services
 
         /// <summary>
         /// An invoice received from myDATA as the program stores it, with its parties and lines.
-        /// What myDATA does not hold (the eData key, the lines' own fields) is the stored invoice's
-        /// of the same mark, when given.
+        /// What myDATA does not hold (the eData key, the lines' own fields, what the parties lack)
+        /// is the stored invoice's of the same mark, when given.
         /// </summary>
         private static InvoiceModel GetInvoiceFromXml(Invoice xml, CompanyModel company, MyDataStatus status, InvoiceModel own = null)
         {
@@ -443,14 +456,16 @@ namespace zenroRia.Services
                 thirdPartyCollection = header.ThirdPartyCollection ?? false,
                 tableAA = header.TableAA,
                 totalCancelDeliveryOrders = header.TotalCancelDeliveryOrders ?? false,
-                Issuer = GetParty(xml.Issuer),
-                CounterPart = GetParty(xml.Counterpart),
+                Issuer = GetParty(xml.Issuer, own.Issuer),
+                CounterPart = GetParty(xml.Counterpart, own.CounterPart),
                 Details = (xml.InvoiceDetails ?? new InvoiceRow[0]).Select(r => GetDetail(r, own.Details.FirstOrDefault(d => d.LineNum == r.LineNumber))).ToList(),
                 PaymentMethods = (xml.PaymentMethods ?? new PaymentMethod[0]).Select((p, i) => new PaymentMethodDetailTypeModel
                 {
                     aa = i + 1, type = (int)p.PaymentMethodType, amount = p.Amount, paymentMethodInfo = p.Info, tipAmount = p.tipAmount,
                     transactionId = p.transactionId, tid = p.tid
                 }).ToList(),
+                PaymentMethod = (int?)xml.PaymentMethods?.FirstOrDefault()?.PaymentMethodType ?? 0,
+                PaymentMethodAmount = xml.PaymentMethods?.FirstOrDefault()?.Amount ?? 0,
                 TotalTaxes = (xml.TaxesTotals ?? new TaxTotals[0]).Select(t => new InvoiceTotalTaxesModel
                 {
                     TaxId = t.Id ?? 0, TaxType = t.TaxType, TaxCategory = t.TaxCategory ?? 0, UnderlyingValue = t.UnderlyingValue ?? 0, TaxAmount = t.TaxAmount
@@ -524,20 +539,24 @@ namespace zenroRia.Services
             };
         }
 
-        private static InvoicePartyModel GetParty(InvoiceParty party)
+        // what myDATA's party lacks (its code and email; a Greek party's name and address) is own's
+        private static InvoicePartyModel GetParty(InvoiceParty party, InvoicePartyModel own)
         {
             if (party == null)
                 return null;
+            own ??= new InvoicePartyModel();
             return new InvoicePartyModel
             {
+                Kwdikos = own.Kwdikos,
+                Email = own.Email,
                 VatNumber = party.VatNumber,
                 Country = party.Country,
                 Branch = party.Branch,
-                Name = party.Name,
-                Street = party.Address?.Street,
-                Number = party.Address?.Number,
-                PostalCode = party.Address?.PostalCode,
-                City = party.Address?.City,
+                Name = party.Name ?? own.Name,
+                Street = party.Address?.Street ?? own.Street,
+                Number = party.Address?.Number ?? own.Number,
+                PostalCode = party.Address?.PostalCode ?? own.PostalCode,
+                City = party.Address?.City ?? own.City,
                 documentIdNo = party.documentIdNo,
                 supplyAccountNo = party.supplyAccountNo,
                 countryDocumentId = party.countryDocumentId
