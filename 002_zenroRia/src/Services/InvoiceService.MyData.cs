@@ -106,11 +106,15 @@ namespace zenroRia.Services
         private static void RemoveErrors(InvoiceModel invoice, InvoiceContext context)
         {
             invoice.Errors ??= new List<InvoiceErrorModel>();
-            InvoiceContext ctx = context ?? new InvoiceContext();
-            ctx.InvoiceErrors.RemoveRange(invoice.Errors.Where(e => e.Id != 0));
-            if (context == null)
-                using (ctx)
-                    ctx.SaveChanges();
+            List<InvoiceErrorModel> stored = invoice.Errors.Where(e => e.Id != 0).ToList();
+            if (context != null)
+                context.InvoiceErrors.RemoveRange(stored);
+            else if (stored.Count > 0)
+                using (InvoiceContext own = new InvoiceContext())
+                {
+                    own.InvoiceErrors.RemoveRange(stored);
+                    own.SaveChanges();
+                }
             invoice.Errors.Clear();
         }
 
