@@ -29,7 +29,7 @@ public class MyDataTests
             InvoiceSeries = "T", InvoiceNumber = Guid.NewGuid().ToString("N")[..8], InvoiceType = "1.1", Currency = "EUR",
             Issuer = new() { VatNumber = issuerVat, Country = "GR", Name = "Εκδότης", Street = "Ερμού" },
             CounterPart = new() { VatNumber = counterpartVat, Country = "GR", Name = "Λήπτης", City = "Αθήνα" },
-            PaymentMethod = 3, PaymentMethodAmount = 124, LogEvents = new(),
+            PaymentMethod = 3, PaymentMethodAmount = 124, LogEvents = new(), InvoiceCode = "C1", DueDate = DateTime.Today.AddDays(30), PaymentTerms = "30 ημέρες",
             Details = new() { new() { LineNum = 1, EntityName = "Eidos 1", NetValue = 100, TotalValue = 124, VatCategory = 1, VatAmount = 24, VatPercent = 24, ClfType = "E3_561_001", ClfCategory = "category1_1" } }
         };
         Services.InvoiceService.SaveInvoices(new() { invoice });
@@ -143,8 +143,8 @@ public class MyDataTests
         Services.InvoiceService.DeleteInvoices(result.Where(i => i.Status == MyDataStatus.ToBeDeleted || i.Status == MyDataStatus.RecievedTransmitted).ToList());
 
         InvoiceModel resolved = Services.InvoiceService.GetInvoiceDetails(changed.Id);
-        Assert.Equal((changed.System, changed.Kinisi, changed.Parast, changed.Katax, changed.ExternalSystemId, changed.ReceivedDate),
-            (resolved.System, resolved.Kinisi, resolved.Parast, resolved.Katax, resolved.ExternalSystemId, resolved.ReceivedDate));
+        Assert.Equal((changed.System, changed.Kinisi, changed.Parast, changed.Katax, changed.ExternalSystemId, changed.ReceivedDate, "C1", changed.DueDate, "30 ημέρες"),
+            (resolved.System, resolved.Kinisi, resolved.Parast, resolved.Katax, resolved.ExternalSystemId, resolved.ReceivedDate, resolved.InvoiceCode, resolved.DueDate, resolved.PaymentTerms));
         Assert.Equal("Eidos 1", resolved.Details.Single().EntityName);
         Assert.Null(resolved.Details[0].LineComments);
         Assert.Equal(124, Assert.Single(resolved.PaymentMethods).amount);

@@ -416,8 +416,8 @@ namespace zenroRia.Services
 
         /// <summary>
         /// An invoice received from myDATA as the program stores it, with its parties and lines.
-        /// What myDATA does not hold (the eData key, the lines' own fields, what the parties lack)
-        /// is the stored invoice's of the same mark, when given.
+        /// What myDATA does not hold (the eData key and the key line's other fields, the lines' own
+        /// fields, what the parties lack) is the stored invoice's of the same mark, when given.
         /// </summary>
         private static InvoiceModel GetInvoiceFromXml(Invoice xml, CompanyModel company, MyDataStatus status, InvoiceModel own = null)
         {
@@ -440,6 +440,14 @@ namespace zenroRia.Services
                 Parast = own.Parast,
                 Katax = own.Katax,
                 ExternalSystemId = own.ExternalSystemId,
+                DueDate = own.DueDate, PaymentTerms = own.PaymentTerms, InvoiceCode = own.InvoiceCode, InvoiceTypeUbl = own.InvoiceTypeUbl,
+                Expence = own.Expence, Clearance = own.Clearance, PaymentMethodInfo = own.PaymentMethodInfo, TipAmount = own.TipAmount,
+                TransactionId = own.TransactionId, Tid = own.Tid, CorrelatedextSystemId = own.CorrelatedextSystemId, ClassificationMark = own.ClassificationMark,
+                Crl_System = own.Crl_System, Crl_Kinisi = own.Crl_Kinisi, Crl_Date = own.Crl_Date, Crl_Parast = own.Crl_Parast, Crl_Katax = own.Crl_Katax,
+                Foreign = own.Foreign, PublishType = own.PublishType, PdfFileUrl = own.PdfFileUrl, CpvCode = own.CpvCode, isProvider = own.isProvider,
+                ProcessId = own.ProcessId, AuthenticationCode = own.AuthenticationCode, SentEffords = own.SentEffords, HasMatch = own.HasMatch, MatchedId = own.MatchedId,
+                ProvidersSignatureSigningAuthor = own.ProvidersSignatureSigningAuthor, ProvidersSignatureSignature = own.ProvidersSignatureSignature,
+                ECRTokenSigningAuthor = own.ECRTokenSigningAuthor, ECRTokenSignature = own.ECRTokenSignature,
                 InvoiceSeries = header.Series,
                 InvoiceNumber = header.Aa,
                 InvoiceType = header.InvoiceType,
@@ -449,7 +457,8 @@ namespace zenroRia.Services
                 HasCorrelated = header.CorrelatedInvoices?.Length > 0,
                 vatPaymentSuspension = header.VatPaymentSuspension ?? false,
                 SelfPricing = header.SelfPricing ?? false,
-                DispatchDate = header.DispatchDate ?? default,
+                DispatchDate = header.DispatchDate ?? own.DispatchDate,
+                dispatchTime = header.DispatchTime ?? own.dispatchTime,
                 vehicleNumber = header.VehicleNumber,
                 MovePurpose = header.MovePurpose ?? 0,
                 FuelInvoice = header.FuelInvoice ?? false,
