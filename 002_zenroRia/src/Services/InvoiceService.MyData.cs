@@ -204,6 +204,7 @@ namespace zenroRia.Services
             List<InvoiceModel> local = stored.Where(x => x.Status == MyDataStatus.OkMyData).ToList();
             List<InvoiceModel> result = new List<InvoiceModel>();
             List<InvoiceModel> copies = new List<InvoiceModel>();
+            List<InvoiceModel> created = new List<InvoiceModel>();
             foreach (Invoice xml in transmitted.Where(x => x.CancelledByMark == null))
             {
                 InvoiceModel own = local.FirstOrDefault(x => x.Mark == xml.Mark);
@@ -218,12 +219,13 @@ namespace zenroRia.Services
                 }
                 else if (stored.Any(x => x.Mark == xml.Mark))
                     continue;
+                else
+                    created.Add(copy);
                 copies.Add(copy);
                 result.Add(copy);
             }
             _repository.SaveInvoices(copies);
-            foreach (InvoiceModel copy in copies.Where(c => !result.Any(x => x.Status == MyDataStatus.Conflict && x.Mark == c.Mark)))
-                copy.Status = MyDataStatus.ToBeCreated;
+            created.ForEach(x => x.Status = MyDataStatus.ToBeCreated);
             local.ForEach(x => x.Status = MyDataStatus.ToBeDeleted);
             result.AddRange(local);
             return new Result<List<InvoiceModel>> { Ok = result };
