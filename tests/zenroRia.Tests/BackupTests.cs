@@ -101,20 +101,27 @@ public class BackupTests
         Assert.All(Tables, t => Assert.Equal(0, Count(t)));
     }
 
-    /// <summary>Counts the log calls: selveVan's Worker logs once at the start of each tick.</summary>
-    class TickLogger : ILogger<Worker>
+    /// <summary>
+    /// Counts the ticks: selveVan's Worker asks once, at the start of each tick, whether
+    /// Information is logged. Levels below the minimum are not.
+    /// </summary>
+    class TickLogger(LogLevel minimum) : ILogger<Worker>
     {
         public readonly SemaphoreSlim Ticks = new(0);
         public IDisposable BeginScope<T>(T state) => null;
-        public bool IsEnabled(LogLevel level) => true;
-        public void Log<T>(LogLevel level, EventId id, T state, Exception e, Func<T, Exception, string> format) => Ticks.Release();
+        public bool IsEnabled(LogLevel level)
+        {
+            Ticks.Release();
+            return level >= minimum;
+        }
+        public void Log<T>(LogLevel level, EventId id, T state, Exception e, Func<T, Exception, string> format) { }
     }
 
     /// <summary>
     /// Writes the schedule where the service reads it (CommonApplicationData, /usr/share on Linux),
     /// lets the Worker run one tick and returns the backup files it left under a new folder.
     /// </summary>
-    static string[] RunOneTick(int frequency, List<int> daysOfWeek)
+    static string[] RunOneTick(int frequency, List<int> daysOfWeek, LogLevel minimum = LogLevel.Information)
     {
         TestDatabase.NewMigrated();
         var db = SettingsService.GetSettingsFromJson();
@@ -131,7 +138,7 @@ public class BackupTests
         File.WriteAllText(file, JsonConvert.SerializeObject(schedule));
         try
         {
-            var logger = new TickLogger();
+            var logger = new TickLogger(minimum);
             var worker = new Worker(logger);
             worker.StartAsync(CancellationToken.None).Wait();
             Assert.True(logger.Ticks.Wait(TimeSpan.FromSeconds(30)));
@@ -153,6 +160,12 @@ public class BackupTests
         Assert.EndsWith(".zip", zip);
         using var archive = ZipFile.OpenRead(zip);
         Assert.Contains("CREATE TABLE", new StreamReader(Assert.Single(archive.Entries).Open()).ReadToEnd());
+    }
+
+    [Fact]
+    public void Worker_makes_the_backup_also_when_only_warnings_are_logged()
+    {
+        Assert.Single(RunOneTick(frequency: 0, new List<int>(), LogLevel.Warning));
     }
 
     [Fact]

@@ -24,14 +24,22 @@ public class Worker : BackgroundService
     {
         while (!stoppingToken.IsCancellationRequested)
         {
-            // The whole schedule check sits inside this block, so it only runs when Information
-            // logging is enabled.
+            // Only the heartbeat message depends on Information logging being enabled; the
+            // schedule check below runs at every log level.
             if (_logger.IsEnabled(LogLevel.Information))
-            {
                 _logger.LogInformation("Worker running at: {time}", DateTimeOffset.Now);
+            {
                 // Settings are re-read each tick so edits take effect without a restart. A missing
                 // file gives null, and then no backup runs.
-                _backupSettings = LoadBackupSettings();
+                try
+                {
+                    _backupSettings = LoadBackupSettings();
+                }
+                catch (Exception ex)
+                {
+                    LogMessage("Error loading settings: " + ex.Message);
+                    _backupSettings = null;
+                }
                 if (_isBackupRunning)
                     return;
                 if (_backupSettings != null && _backupSettings.IsEnabled)
@@ -150,7 +158,7 @@ public class Worker : BackgroundService
     #region BackupDB
 
     /// <summary>
-    /// Errors are logged here and not rethrown, so the caller carries on as if the backup finished.
+    /// Errors are logged here and rethrown, so the caller does not record a failed backup as finished.
     /// </summary>
     public void CreateBackupAll()
     {
@@ -182,6 +190,7 @@ public class Worker : BackgroundService
         catch (Exception ex)
         {
             LogMessage(ex.ToString());
+            throw;
         }
     }
 
@@ -211,6 +220,7 @@ public class Worker : BackgroundService
         catch (Exception ex)
         {
             LogMessage(ex.ToString());
+            return;
         }
         // This runs after the archive is disposed, so the raw dump is deleted once its stream is
         // closed.
