@@ -52,18 +52,27 @@ namespace zenroRia.Database
                 if (currentInvoice == null)
                     return;
 
+                // An incoming part with the key of a loaded one is written through the loaded instance,
+                // since the context can track only one instance per key; the rest are attached as they are.
+                var loaded = context.ChangeTracker.Entries().ToList();
+                T Loaded<T>(T incoming) where T : class
+                {
+                    var entry = incoming == null ? null : loaded.FirstOrDefault(e => e.Entity is T && e.Metadata.FindPrimaryKey().Properties.All(p => Equals(e.Property(p.Name).CurrentValue, p.PropertyInfo.GetValue(incoming))));
+                    entry?.CurrentValues.SetValues(incoming);
+                    return (T)entry?.Entity ?? incoming;
+                }
                 // Copies scalar fields only; navigations are reassigned one by one below.
                 currentInvoice.Update(updatedInvoice);
-                currentInvoice.Issuer = updatedInvoice.Issuer;
-                currentInvoice.CounterPart = updatedInvoice.CounterPart;
-                currentInvoice.PublishDetails = updatedInvoice.PublishDetails;
-                currentInvoice.otherDeliveryNoteHeader = updatedInvoice.otherDeliveryNoteHeader;
-                currentInvoice.Details = updatedInvoice.Details;
-                currentInvoice.TotalTaxes = updatedInvoice.TotalTaxes;
-                currentInvoice.PaymentMethods = updatedInvoice.PaymentMethods;
-                currentInvoice.otherCorrelatedEntities = updatedInvoice.otherCorrelatedEntities;
-                currentInvoice.otherTransportDetails = updatedInvoice.otherTransportDetails;
-                currentInvoice.multipleConnectedMarks = updatedInvoice.multipleConnectedMarks;
+                currentInvoice.Issuer = Loaded(updatedInvoice.Issuer);
+                currentInvoice.CounterPart = Loaded(updatedInvoice.CounterPart);
+                currentInvoice.PublishDetails = Loaded(updatedInvoice.PublishDetails);
+                currentInvoice.otherDeliveryNoteHeader = Loaded(updatedInvoice.otherDeliveryNoteHeader);
+                currentInvoice.Details = updatedInvoice.Details?.Select(x => Loaded(x)).ToList();
+                currentInvoice.TotalTaxes = updatedInvoice.TotalTaxes?.Select(x => Loaded(x)).ToList();
+                currentInvoice.PaymentMethods = updatedInvoice.PaymentMethods?.Select(x => Loaded(x)).ToList();
+                currentInvoice.otherCorrelatedEntities = updatedInvoice.otherCorrelatedEntities?.Select(x => Loaded(x)).ToList();
+                currentInvoice.otherTransportDetails = updatedInvoice.otherTransportDetails?.Select(x => Loaded(x)).ToList();
+                currentInvoice.multipleConnectedMarks = updatedInvoice.multipleConnectedMarks?.Select(x => Loaded(x)).ToList();
 
                 context.SaveChanges();
             }
