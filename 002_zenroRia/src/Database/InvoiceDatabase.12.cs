@@ -99,6 +99,7 @@ namespace zenroRia.Database
             }
             catch
             {
+                throw;
 
             }
         }
@@ -115,6 +116,7 @@ namespace zenroRia.Database
             }
             catch
             {
+                throw;
 
             }
         }
