@@ -27,13 +27,13 @@ namespace zenroRia.Database
                         // and keeps page boundaries stable between calls.
                         result = result.Where(x => x.CompanyId == companyId && x.Date >= from && x.Date <= till && !x.Status.Equals(MyDataStatus.RecievedFromOthers))
                         .OrderByDescending(x => x.Id).Take(pagination).Include(x => x.Issuer).Include(x => x.CounterPart).Include(x => x.LogEvents).Include(x => x.TotalTaxes).Include(x => x.Details).Include(x => x.PaymentMethods).Include(x => x.otherCorrelatedEntities).ThenInclude(xi => xi.entityData).Include(x => x.otherDeliveryNoteHeader).Include(x => x.otherDeliveryNoteHeader.loadingAddress).Include(x => x.otherDeliveryNoteHeader.deliveryAddress).Include(x => x.otherTransportDetails).Include(x => x.multipleConnectedMarks).Include(x => x.PublishDetails).Include(x=>x.Errors);
-                        result.ToListAsync();
+                        return await result.ToListAsync();
                     }
                     else if (page > 1)
                     {
                         result = result.Where(x => x.CompanyId == companyId && x.Date >= from && x.Date <= till && !x.Status.Equals(MyDataStatus.RecievedFromOthers))
                         .OrderByDescending(x => x.Id).Skip(skip).Take(pagination).Include(x => x.Issuer).Include(x => x.CounterPart).Include(x => x.LogEvents).Include(x => x.TotalTaxes).Include(x => x.Details).Include(x => x.PaymentMethods).Include(x => x.otherCorrelatedEntities).ThenInclude(xi => xi.entityData).Include(x => x.otherDeliveryNoteHeader).Include(x => x.otherDeliveryNoteHeader.loadingAddress).Include(x => x.otherDeliveryNoteHeader.deliveryAddress).Include(x => x.otherTransportDetails).Include(x => x.multipleConnectedMarks).Include(x => x.PublishDetails).Include(x => x.Errors);
-                        result.ToListAsync();
+                        return await result.ToListAsync();
 
                     }
 
@@ -41,6 +41,9 @@ namespace zenroRia.Database
                 }
                 else
                 {
+
+                    from ??= new DateTime(year.Value, 1, 1);
+                    till ??= new DateTime(year.Value, 1, 1).AddYears(1).AddTicks(-1);
 
                     // The invoice filter is built once here and reused by each Load below, so
                     // every related set is read for exactly the same invoices.
