@@ -80,10 +80,10 @@ namespace zenroRia.Database
 
             if (year.HasValue)
             {
-                // Both bounds are midnight values and both are inclusive. For example, 2023 gives
-                // 2023-01-01 00:00 up to 2023-12-31 00:00.
+                // Both bounds are inclusive. For example, 2023 gives 2023-01-01 00:00 up to the
+                // last tick of 2023-12-31.
                 DateTime from = new DateTime(year.Value, 1, 1);
-                DateTime till = new DateTime(year.Value, 12, 31);
+                DateTime till = new DateTime(year.Value, 12, 31).AddTicks(TimeSpan.TicksPerDay - 1);
 
                 // This branch returns tracked entities. The branch below uses AsNoTracking, so
                 // changes to those results are not seen by this context.
