@@ -88,9 +88,9 @@ namespace zenroRia.Models.Cardlink
         public string transactionType { get; set; }
         public int? applicationSupportList { get; set; }
         /// <summary>
-        /// pan, cvv2_cvc2 and token are int?, so a value longer than int can hold will not fit.
+        /// pan is a long? so a full card number fits; cvv2_cvc2 and token are int?, so a value longer than int can hold will not fit.
         /// </summary>
-        public int? pan { get; set; }
+        public long? pan { get; set; }
         public int? cvv2_cvc2 { get; set; }
         public int? token { get; set; }
         public string go4moreProducts { get; set; }
