@@ -305,6 +305,7 @@ public class InvoiceModel
         Crl_Katax = other.Crl_Katax;
         Crl_Date = other.Crl_Date;
         Foreign = other.Foreign;
+        TransactionMode = other.TransactionMode;
         CorrelatedMark = other.CorrelatedMark;
         ClassificationMark = other.ClassificationMark;
         HasCorrelated = other.HasCorrelated;
