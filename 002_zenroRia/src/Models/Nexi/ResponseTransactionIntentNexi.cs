@@ -14,7 +14,7 @@ namespace zenroRia.Models.Nexi
         /// Void is non-nullable, so when it is absent it reads as false.
         /// </summary>
         public bool Void { get; set; }
-        public bool? ReceiptNumber { get; set; }
+        public int? ReceiptNumber { get; set; }
         public int? Amount { get; set; }
         public int? TipAmount { get; set; }
         public int? CurrencyCode { get; set; }
