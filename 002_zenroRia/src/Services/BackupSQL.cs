@@ -13,6 +13,8 @@ public class BackupSQL
 
     private string _temporaryDatabaseConnectionString;
 
+    private bool _stageFailed;
+
     public string _originalDatabaseName { get; set; }
     public string _connectionString { get; set; }
     public string _masterConnectionString { get; set; }
@@ -60,8 +62,12 @@ public class BackupSQL
     /// </summary>
     public void CreateBackupSelectedCompaniesFiscalYear(List<int> companyIds, int fiscalYear, bool backupByFiscalYear)
     {
+        _stageFailed = false;
         CreateTemporaryDbWithMultipleCompanyFiscalYearData(companyIds, fiscalYear, backupByFiscalYear);
-        CreateBackupAll(_temporaryDatabaseConnectionString);
+        if (!_stageFailed)
+        {
+            CreateBackupAll(_temporaryDatabaseConnectionString);
+        }
 
         DropDatabase(_temporaryDatabaseName);
     }
@@ -149,6 +155,7 @@ public class BackupSQL
         catch (Exception ex)
         {
             _logMessages.AppendLine($"Σφάλμα κατά την αντιγραφή δεδομένων στην προσωρινή βάση: {ex.Message}");
+            _stageFailed = true;
         }
     }
 
@@ -279,10 +286,12 @@ public class BackupSQL
             catch (MySqlException ex)
             {
                 _logMessages.AppendLine($"MySQL Error copying data for table '{tableName}': {ex.Number} - {ex.Message}");
+                _stageFailed = true;
             }
             catch (Exception ex)
             {
                 _logMessages.AppendLine($"General Error copying data for table '{tableName}': {ex.Message}");
+                _stageFailed = true;
             }
         }
     }
@@ -520,9 +529,13 @@ public class BackupSQL
     /// </summary>
     public void RestoreBackup()
     {
+        _stageFailed = false;
         CreateTemporaryMySqlDatabase();
         RestoreToTmpDatabase();
-        MergeDataFromTempToMainDb();
+        if (!_stageFailed)
+        {
+            MergeDataFromTempToMainDb();
+        }
         DropDatabase(_temporaryDatabaseName);
     }
 
@@ -580,10 +593,12 @@ public class BackupSQL
             catch (MySqlException ex)
             {
                 _logMessages.AppendLine($"MySQL Error during Restore: {ex.Number} - {ex.Message}");
+                _stageFailed = true;
             }
             catch (Exception ex)
             {
                 _logMessages.AppendLine($"General Error during Restore: {ex.Message}");
+                _stageFailed = true;
             }
         }
     }
