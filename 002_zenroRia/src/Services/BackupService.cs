@@ -255,6 +255,7 @@ namespace zenroRia.Services
         {
             if (File.Exists(filename))
             {
+                _backup = null;
                 string zipExtractPath = "";
                 // Only a lowercase ".zip" counts as an archive; the JSON and SQL checks below
                 // ignore case.
