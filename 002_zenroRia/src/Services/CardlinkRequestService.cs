@@ -25,7 +25,8 @@ namespace zenroRia.Services
             _client = new HttpClient();
             _client.Timeout = TimeSpan.FromSeconds(100);
             URL = "http://" + serviceIp + ":" + servicePort;
-            _client.BaseAddress = new Uri(URL);
+            if (Uri.TryCreate(URL, UriKind.Absolute, out var baseUri))
+                _client.BaseAddress = baseUri;
         }
 
         public async Task<string> PostRequest(string uri, string body)
