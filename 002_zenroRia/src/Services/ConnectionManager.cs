@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Sockets;
+using System.Linq;
 
 namespace zenroRia.Services
 {
@@ -48,7 +49,7 @@ namespace zenroRia.Services
 
         public static IPAddress GetIp()
         {
-            var host = Dns.GetHostByName(Dns.GetHostName()).AddressList[3];
+            var host = Dns.GetHostByName(Dns.GetHostName()).AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
             return host;
         }
     }
