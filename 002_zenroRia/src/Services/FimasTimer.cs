@@ -47,7 +47,17 @@ namespace zenroRia.Services
 
                 Encoding encoding1253_1 = Encoding.GetEncoding(1253);
 
-                string txt = File.ReadAllText(fileName, Encoding.GetEncoding(1253));
+                string txt;
+                try
+                {
+                    txt = File.ReadAllText(fileName, Encoding.GetEncoding(1253));
+                }
+                catch (IOException)
+                {
+                    // The file is still held by its writer; try again on the next tick.
+                    _fimasTimer.Start();
+                    return;
+                }
 
                 // Only the first line decides the log entry. It must be exactly " 0 ", spaces
                 // included; "0" or " 0" is logged as a failure. GetInvoiceBytes writes the same
