@@ -53,9 +53,10 @@ namespace zenroRia.Services
 
         private void FtpUpload(string name, string fromFileName)
         {
-            // The whole remote path is lowercased, folder included: "/Out/INV1.xml" becomes
-            // "/out/inv1.xml".
-            name = name.ToLower();
+            // Only the remote file name is lowercased, the folder is kept: "/Out/INV1.xml" becomes
+            // "/Out/inv1.xml".
+            int slash = name.LastIndexOf('/');
+            name = name.Substring(0, slash + 1) + name.Substring(slash + 1).ToLower();
             using (var inputStream = GetConnection(name, WebRequestMethods.Ftp.UploadFile).GetRequestStream())
             using (FileStream outputStream = new FileStream(fromFileName, FileMode.Open, FileAccess.Read))
             {
