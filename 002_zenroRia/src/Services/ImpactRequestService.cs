@@ -57,9 +57,9 @@ namespace zenroRia.Services
 
         public async Task<String> PostRequest(string uri, string body)
         {
-            // If login failed in the constructor, _token is null and this line throws
-            // NullReferenceException before any retry happens.
-            if (!IsValid(_token.accessToken))
+            // If login failed in the constructor, _token is null and counts as invalid, so login
+            // is retried here.
+            if (!IsValid(_token?.accessToken))
             {
                 // GetToken returns an empty string on success, so a non-empty value is an error
                 // text handed back to the caller in place of a response body.
@@ -103,7 +103,7 @@ namespace zenroRia.Services
         /// </summary>
         public async Task<String> PostRequest1(string uri, string body)
         {
-            if (!IsValid(_token.accessToken))
+            if (!IsValid(_token?.accessToken))
             {
                 string token = GetToken();
                 if (string.IsNullOrEmpty(token))
@@ -143,7 +143,7 @@ namespace zenroRia.Services
         /// </summary>
         private async Task<String> PutRequest(string uri, string body, Byte[] file)
         {
-            if (!IsValid(_token.accessToken))
+            if (!IsValid(_token?.accessToken))
             {
                 string token = GetToken();
                 if (string.IsNullOrEmpty(token))
