@@ -102,6 +102,12 @@ public class ProviderTests
         Assert.Equal("1", (string)JObject.Parse(provider.Send(body).Result)["status"]);
 
         Assert.Equal(balance - 1, (int)Usage()["balance"]);
+
+        // a refused sign-in is answered as text, not as a failure on the missing token
+        company.ProviderPassword = "";
+        var refused = new ProviderRequestService(company);
+        Assert.Contains("Invalid subscription or credentials", refused.Send(body).Result);
+        Assert.Equal(refused.errorToken, refused.UsageInfo().Result);
     }
 
     [Fact]

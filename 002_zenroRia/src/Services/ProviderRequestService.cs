@@ -41,8 +41,8 @@ namespace zenroRia.Services
             _client.DefaultRequestHeaders.Add("Email", _company.ProviderEmail);
             _client.DefaultRequestHeaders.Add("password", _company.ProviderPassword);
             // Sign-in happens synchronously inside the constructor. If it fails, _token stays null
-            // and the error is kept in errorToken, so the endpoint methods below would dereference
-            // a null token.
+            // and the error is kept in errorToken; the endpoint methods below then sign in again
+            // and return the error text if that fails too.
             var result = GetToken();
             if (String.IsNullOrEmpty(result))
             {
@@ -61,7 +61,7 @@ namespace zenroRia.Services
         {
             // The token is checked before each request. An expired or unparsable token triggers a
             // fresh login, and a login failure is returned as the result without sending anything.
-            if (!IsValid(_token.jwt))
+            if (!IsValid(_token?.jwt))
             {
                 var result = GetToken();
                 if (String.IsNullOrEmpty(result))
@@ -100,7 +100,7 @@ namespace zenroRia.Services
         /// </summary>
         private async Task<string> PutRequest(string uri, string body, byte[] file)
         {
-            if (!IsValid(_token.jwt))
+            if (!IsValid(_token?.jwt))
             {
                 var result = GetToken();
                 if (String.IsNullOrEmpty(result))
@@ -208,11 +208,23 @@ namespace zenroRia.Services
             return jwtSecurityToken.ValidTo > DateTime.UtcNow;
         }
         /// <summary>
-        /// This does not refresh the token first, unlike PostRequest. Any HTTP error status throws
+        /// Like PostRequest, this refreshes an expired token first. Any HTTP error status throws
         /// here and becomes "Connection error".
         /// </summary>
         private async Task<string> GetRequest(string uri)
         {
+            if (!IsValid(_token?.jwt))
+            {
+                var result = GetToken();
+                if (String.IsNullOrEmpty(result))
+                {
+                    _client.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", _token.jwt);
+                }
+                else
+                {
+                    return result;
+                }
+            }
             string result2 = null;
             try
             {
@@ -236,56 +248,56 @@ namespace zenroRia.Services
         #region Send
         public Task<string> Send(string body)
         {
-            string uri = _token.url1 + "api/send";
+            string uri = _token?.url1 + "api/send";
             return PostRequest(uri, body);
         }
         #endregion
         #region Get
         public Task<string> Get(string body)
         {
-            string uri = _token.url1 + "api/get";
+            string uri = _token?.url1 + "api/get";
             return PostRequest(uri, body);
         }
         #endregion
         #region UploadFile
         public Task<string> UploadFile(string body, byte[] file)
         {
-            string uri = _token.url1 + "api/uploadFileRequest";
+            string uri = _token?.url1 + "api/uploadFileRequest";
             return PutRequest(uri, body, file);
         }
         #endregion
         #region Finalize
         public Task<string> Finalize(string body)
         {
-            string uri = _token.url1 + "api/Finalize";
+            string uri = _token?.url1 + "api/Finalize";
             return PostRequest(uri, body);
         }
         #endregion
         #region GetFiles
         public Task<string> GetFiles(string body)
         {
-            string uri = _token.url1 + "api/getFiles";
+            string uri = _token?.url1 + "api/getFiles";
             return PostRequest(uri, body);
         }
         #endregion
         #region RequestPayment
         public Task<string> RequestPayment(string body)
         {
-            string uri = _token.url1 + "api/requestPayment";
+            string uri = _token?.url1 + "api/requestPayment";
             return PostRequest(uri, body);
         }
         #endregion
         #region GetPayments
         public Task<string> GetPayments(string extId)
         {
-            string uri = _token.url1 + "api/getPayments/" + extId;
+            string uri = _token?.url1 + "api/getPayments/" + extId;
             return GetRequest(uri);
         }
         #endregion
         #region SubmitPayment
         public Task<string> SubmitPayment(string body)
         {
-            string uri = _token.url1 + "api/submitPayment";
+            string uri = _token?.url1 + "api/submitPayment";
             return PostRequest(uri, body);
         }
         #endregion
@@ -294,14 +306,14 @@ namespace zenroRia.Services
         {
             // The body is used both as a path segment and as the POST content. Characters that
             // need escaping are not encoded.
-            string uri = _token.url1 + "api/getPayments/" + body;
+            string uri = _token?.url1 + "api/getPayments/" + body;
             return PostRequest(uri, body);
         }
         #endregion
         #region CancelPayment
         public Task<string> CancelPayment(string body)
         {
-            string uri = _token.url1 + "api/cancelPayment";
+            string uri = _token?.url1 + "api/cancelPayment";
             return PostRequest(uri, body);
         }
         #endregion
@@ -310,9 +322,8 @@ namespace zenroRia.Services
         {
             if (_token == null)
             {
-                // Returns a null Task instead of a completed one, so awaiting it without a null
-                // check throws.
-                return null;
+                // Returns a completed Task carrying the login error text.
+                return Task.FromResult(errorToken);
             }
             else
             {
