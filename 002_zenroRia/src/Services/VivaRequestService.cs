@@ -123,8 +123,11 @@ namespace zenroRia.Services
                  if (response.IsSuccessStatusCode)
                  {
                      List<TerminalListViva> entity = JsonConvert.DeserializeObject<List<TerminalListViva>>(response.Content.ReadAsStringAsync().Result) ?? null;
-                     // Only the first match is kept; an empty result list makes entity[0] throw
-                     // ArgumentOutOfRangeException.
+                     // Only the first match is kept; an empty result list returns "error".
+                     if (entity == null || entity.Count == 0)
+                     {
+                         return "error";
+                     }
                      _virtualTerminalId = entity[0];
                      return _virtualTerminalId.virtualTerminalId;
                  }
