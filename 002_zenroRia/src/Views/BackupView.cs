@@ -20,6 +20,7 @@ namespace zenroRia.Views
         private BackupService _backupService;
         private ServicesCollection _services;
         private BackupSettingsModel _backupSettings;
+        private bool _backupFailed;
         public bool isClosing = true;
         SettingsModel settingsModel;
 
@@ -279,6 +280,11 @@ namespace zenroRia.Views
                 using (WaitView waitView = new WaitView(BackUp))
                 {
                     waitView.ShowDialog(this);
+                    if (this._backupFailed)
+                    {
+                        MessageBox.Show(this, "Το backup δεν ολοκληρώθηκε", "Backup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                     MessageBox.Show(this, "Το backup ολοκληρώθηκε", "Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
@@ -339,12 +345,14 @@ namespace zenroRia.Views
         /// </summary>
         private void BackUp()
         {
+            this._backupFailed = false;
             try
             {
                 this._backupService.Backup(this._backupSettings, this.checkBoxZip.Checked);
             }
             catch (System.Exception e)
             {
+                this._backupFailed = true;
                 MessageBox.Show(this, e.ToString(), "Backup error", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
