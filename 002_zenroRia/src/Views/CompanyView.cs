@@ -63,6 +63,12 @@ namespace zenroRia.Views
                 return;
             }
 
+            if (!int.TryParse(branchTextBox.Text, out _) || !int.TryParse(legacyIdTextBox.Text, out _))
+            {
+                MessageBox.Show("Το υποκατάστημα και το Legacy Id πρέπει να είναι ακέραιοι αριθμοί");
+                return;
+            }
+
             // The model is copied only after validation passes. Branch and LegacyId must hold
             // integer text, because Convert.ToInt32 throws FormatException on anything else.
             UpdateModel();
