@@ -287,6 +287,10 @@ namespace zenroRia.Views
                                 values.Clear();
                                 System.Threading.Thread.Sleep(3000);
                                 values = getInvoiceStatusFromParochos(selectedCompany, sysId, inv);
+                                if (values.Count() < 5)
+                                {
+                                    continue;
+                                }
                                 try
                                 {
                                     mark = long.Parse(values[2]);
@@ -376,11 +380,10 @@ namespace zenroRia.Views
             {
                 return;
             }
-            // The fetch uses the requested range, while the invoices sent back are read with the
-            // range in the pickers.
+            // The fetch and the invoices sent back both use the requested range.
             _services.InvoiceService.GetInvoicesFromMyData(_selectedCompany, _services.InvoiceService.fromTriton, _services.InvoiceService.tillTriton,_services.LogEventService);
 
-            var invocieTrirons = _services.InvoiceService.GetInvoicesByTriton(_selectedCompany.Id, fromDateTimeTritonPicker.Value, tillDateTimeTritonPicker.Value);
+            var invocieTrirons = _services.InvoiceService.GetInvoicesByTriton(_selectedCompany.Id, _services.InvoiceService.fromTriton, _services.InvoiceService.tillTriton);
             _services.InvoiceService.SendIncomingToLegacy(invocieTrirons, _selectedCompany,_services.LogEventService, client);
             // Both bounds are reset after use, so each request is handled once until a new range
             // is set.
@@ -420,7 +423,7 @@ namespace zenroRia.Views
             }
             else
             {
-                await Task.Run(() => { return autoSendReceiveButton.Image = Resources.icons8_toggle_on_32; });
+                autoSendReceiveButton.Image = Resources.icons8_toggle_on_32;
                 autoSendRecieve = true;
                 receiveFromOthersButton.Enabled = sendOurButton.Enabled
                   = cancelInvoiceButton.Enabled
