@@ -273,17 +273,17 @@ namespace zenroRia.Views {
             if (e.RowIndex >= 0 && e.ColumnIndex == 5) {
                 foreach (DataGridViewRow? row in CompanyDataGridView.Rows) {
                     id = Convert.ToInt32(row.Cells["Id"].EditedFormattedValue);
-                    // _selectedCompany ends up holding the last row in the grid, not necessarily
-                    // the clicked one.
-                    _selectedCompany = _services.CompanyService.GetCompanyById(id);
+                    // _selectedCompany ends up holding the clicked row's company.
+                    var company = _services.CompanyService.GetCompanyById(id);
                     if (row.Index == e.RowIndex) {
                         row.Cells["Default"].Value = true;
-                        _selectedCompany.Default = true;
+                        company.Default = true;
+                        _selectedCompany = company;
                     } else {
                         row.Cells["Default"].Value = false;
-                        _selectedCompany.Default = false;
+                        company.Default = false;
                     }
-                    _services.CompanyService.UpdateCompany(_selectedCompany);
+                    _services.CompanyService.UpdateCompany(company);
                 }
             }
 
