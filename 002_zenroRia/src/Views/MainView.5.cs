@@ -200,7 +200,8 @@ namespace zenroRia.Views
                 client.OutputFilename = parts.HeaderInfo["OUTPUT_FILENAME"];
             }
             catch { client.OutputFilename = "-1"; }
-            var comp = _companies.FirstOrDefault(x => x.LegacyId == int.Parse(parts.HeaderInfo["LEGACY_COMPANY"]));
+            parts.HeaderInfo.TryGetValue("LEGACY_COMPANY", out string legacyCompany);
+            var comp = int.TryParse(legacyCompany, out int legacyId) ? _companies.FirstOrDefault(x => x.LegacyId == legacyId) : null;
             if (comp != null)
             {
                 client.Company = parts.HeaderInfo["LEGACY_COMPANY"];
@@ -214,7 +215,10 @@ namespace zenroRia.Views
                 }
                 else if (parts.HeaderInfo["FILE_TYPE"] == "FIMAS")
                 {
-                    SendToFIMAS(comp, client, parts.FIMASData, int.Parse(parts.HeaderInfo["TIMEOUT"]) - 3000);
+                    if (parts.HeaderInfo.TryGetValue("TIMEOUT", out string timeoutText) && int.TryParse(timeoutText, out int timeoutMs))
+                        SendToFIMAS(comp, client, parts.FIMASData, timeoutMs - 3000);
+                    else
+                        client.Close();
                 }
                 else if(parts.HeaderInfo["FILE_TYPE"] == "READ_ALL_FILES")
                 {
@@ -525,7 +529,7 @@ namespace zenroRia.Views
             int offset = 0;
             int imsOffset = offset;
             int pdfOffset = imsOffset + imsLength;
-            int fimasOffset = pdfLength;
+            int fimasOffset = pdfOffset + pdfLength;
 
             EnsureRange(imsData.Length, imsOffset, imsLength);
             EnsureRange(imsData.Length, pdfOffset, pdfLength);
