@@ -41,7 +41,7 @@ namespace zenroRia.Views
 
 
             this.BeginInvoke(new Action(() => { this.Text = "e-LanvaRel myDATA Connector - Uploading"; mainformDisable(); }));
-            this.BeginInvoke(new Action(() => { TCPSendOur(client.Company, client.FileName).Wait(); }));
+            Task.Run(() => TCPSendOur(client.Company, client.FileName)).Wait();
             this.BeginInvoke(new Action(() => { UpdateLogEventDataTable(); }));
             this.BeginInvoke(new Action(() => { mainformEnable(); }));
             CloseClient(client);
