@@ -42,10 +42,14 @@ namespace zenroRia.Views
                     if (invoice != null)
                     {
 
-                        // Every branch below reads the first payment method of type Card. The
-                        // null-forgiving operator only silences the compiler, so an invoice with
-                        // no card method stops the batch at the next line.
+                        // Every branch below reads the first payment method of type Card. An
+                        // invoice with no card method skips the check but is still returned.
                         var pm = invoice.PaymentMethods?.FirstOrDefault(x => x.type == Enums.PaymentMethods.Card)!;
+                        if (pm == null)
+                        {
+                            invoices.Add(invoice);
+                            continue;
+                        }
                         string transId = pm.Trans_Id;
 
                         // nspCode picks which card provider is asked. Codes other than 1 to 5 skip
@@ -55,11 +59,10 @@ namespace zenroRia.Views
                             var results = new zenroRia.Services.MellonRequestService(selectedCompany, pm.ApiKey, pm.AcqProperty).TransactionIntentByID(transId);
                             if (results == "error")
                             {
-                                // An "error" reply from this provider closes the connection and
-                                // returns at once. No reply goes back to the older system, and
-                                // lines after this one are never processed.
-                                client.Close();
-                                return;
+                                // An "error" reply from this provider skips the check. The invoice
+                                // is still returned and the next lines are processed.
+                                invoices.Add(invoice);
+                                continue;
                             }
 
                             var requestpayment = JsonConvert.DeserializeObject<zenroRia.Models.Epay.ResponseTransactionIntIDEpay>(results);
