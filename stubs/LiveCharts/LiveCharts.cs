@@ -44,7 +44,12 @@ namespace LiveCharts.Wpf
         public Func<double, string> LabelFormatter { get; set; }
     }
 
-    public class AngularSection { }
+    public class AngularSection
+    {
+        public double FromValue { get; set; }
+        public double ToValue { get; set; }
+        public System.Windows.Media.Brush Fill { get; set; }
+    }
 }
 
 namespace LiveCharts.WinForms

@@ -10,9 +10,9 @@ namespace zenroRia.Views
     /// </summary>
     internal class PieSection : AngularSection
 	{
-		public int FromValue { get; set; }
-		public int ToValue { get; set; }
-		public SolidColorBrush Fill { get; set; }
+		public new int FromValue { get { return (int)base.FromValue; } set { base.FromValue = value; } }
+		public new int ToValue { get { return (int)base.ToValue; } set { base.ToValue = value; } }
+		public new SolidColorBrush Fill { get { return base.Fill as SolidColorBrush; } set { base.Fill = value; } }
         public int StrokeThickness { get; internal set; }
 
     }
