@@ -36,6 +36,11 @@ namespace zenroRia.Views
             // finished or threw.
             Task.Factory.StartNew(Worker).ContinueWith(t =>
             {
+                if (t.Exception != null)
+                {
+                    dialog = DialogResult.Abort;
+                    DialogResult = DialogResult.Abort;
+                }
                 Close();
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
