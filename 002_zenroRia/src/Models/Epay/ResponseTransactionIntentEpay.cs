@@ -14,10 +14,7 @@ namespace zenroRia.Models.Epay
         public int? Result { get; set; }
         public int? TxnType { get; set; }
         public bool Void { get; set; }
-        /// <summary>
-        /// ReceiptNumber is a bool? here but an int? in ResponseTransactionEpay.
-        /// </summary>
-        public bool? ReceiptNumber { get; set; }
+        public int? ReceiptNumber { get; set; }
         public int? Amount { get; set; }
         public int? TipAmount { get; set; }
         public int? CurrencyCode { get; set; }
