@@ -28,7 +28,7 @@ namespace zenroRia.Database
             {
                 // Both bounds are compared inclusively against Date in the query below.
                 from = new DateTime(year.Value, 01, 01);
-                till = new DateTime(year.Value, 12, 31);
+                till = new DateTime(year.Value, 12, 31).AddTicks(TimeSpan.TicksPerDay - 1);
                 // The includes load parties, lines, taxes, payments, errors, logs and delivery
                 // details in the same query, so callers can read them after this method returns.
                 invoices = context.Invoices.Include(x => x.PublishDetails).Include(x => x.multipleConnectedMarks).Include(x => x.otherTransportDetails).Include(x => x.Issuer).Include(x => x.CounterPart)
