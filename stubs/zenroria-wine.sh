@@ -13,9 +13,9 @@ export WINEPREFIX=${WINEPREFIX:-$HOME/.wine-zenroria} DISPLAY=${DISPLAY:-:99} WI
 export DOTNET_EnableWriteXorExecute=0
 rid=win-x64; [ "$(uname -m)" = aarch64 ] && rid=win-arm64
 out=${ZENRORIA_OUT:-/tmp/zenroria-$rid}
-dotnet publish "$root/002_zenroRia" -c Release -r $rid --self-contained -o "$out" >/dev/null
+dotnet publish "$root/zenroRia" -c Release -r $rid --self-contained -o "$out" >/dev/null
 # the Backup window installs selveVan from a "service" folder beside zenroRia.exe
-dotnet publish "$root/001_selveVan" -c Release -r $rid --self-contained -o "$out/service" >/dev/null
+dotnet publish "$root/selveVan" -c Release -r $rid --self-contained -o "$out/service" >/dev/null
 if ! xdpyinfo -display "$DISPLAY" >/dev/null 2>&1; then
     (Xvfb "$DISPLAY" -screen 0 1600x1000x24 >/dev/null 2>&1 &)
     sleep 2
