@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Runs zenroRia here the way PLAN item 2 says: publishes it for Windows (self-contained), prepares
+# Runs zenroRia here under wine: publishes it for Windows (self-contained), prepares
 # a wine prefix (font substitutes for Segoe UI / Microsoft Sans Serif / Tahoma, which wine lacks;
 # a config.json for the local MariaDB if none is there) and starts it under wine on an Xvfb
 # display. Arguments go to zenroRia (e.g. -startup).
