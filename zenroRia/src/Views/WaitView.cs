@@ -38,7 +38,6 @@ namespace zenroRia.Views
             {
                 if (t.Exception != null)
                 {
-                    dialog = DialogResult.Abort;
                     DialogResult = DialogResult.Abort;
                 }
                 Close();
