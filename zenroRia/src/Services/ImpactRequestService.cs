@@ -31,9 +31,8 @@ namespace zenroRia.Services
 
         public ImpactRequestService(CompanyModel company)
         {
-            // Both branches of AppEnvironment give the same base address, so the value of
-            // AppEnvironment does not change the endpoint here.
-            URL = (company.AppEnvironment == 0) ? "https://einvoiceapiuat.impact.gr/" : "https://einvoiceapiuat.impact.gr/";
+            // AppEnvironment 0 is the test (UAT) service, any other value the live one.
+            URL = (company.AppEnvironment == 0) ? "https://einvoiceapiuat.impact.gr/" : "https://einvoiceapi.impact.gr/";
             _client = new HttpClient();
             _company = company;
             _client.BaseAddress = new Uri(URL);
