@@ -159,14 +159,15 @@ namespace zenroRia.Services
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token.access);
 
                 var content = new StringContent(body, encoding: Encoding.GetEncoding(1252), "application/json");
-                // The status code is not checked here, so an error response's body is returned
-                // like a success body. Exceptions from the POST itself are raised before the try
-                // and reach the caller.
+                // A non-success status returns "error". Exceptions from the POST itself are raised
+                // before the try and reach the caller.
                 var result = await client.PostAsync(_url + "terminal/" + _terminalId + "/txninit/", content);
 
 
                 try
                 {
+                    if (!result.IsSuccessStatusCode)
+                        return "error";
                     string resultContent = await result.Content.ReadAsStringAsync();
                     // The return value depends on this parse: a body Json.NET cannot read lands in
                     // the catch and yields "error" instead of the text.
@@ -194,7 +195,7 @@ namespace zenroRia.Services
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token.access);
 
                 var content = new StringContent("", encoding: Encoding.GetEncoding(1252), "application/json");
-                var result = client.PostAsync(_url + "/transactionintent", content);
+                var result = client.PostAsync(_url + "transactionintent", content);
 
                 if (result.Result.IsSuccessStatusCode)
                 {
@@ -272,7 +273,7 @@ namespace zenroRia.Services
                 client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token.access);
 
                 var content = new StringContent("", encoding: Encoding.GetEncoding(1252), "application/json");
-                var result = client.PostAsync(_url + "/terminal/" + _terminalId + "/getpending", content);
+                var result = client.PostAsync(_url + "terminal/" + _terminalId + "/getpending", content);
 
                 if (result.Result.IsSuccessStatusCode)
                 {

@@ -139,10 +139,11 @@ namespace zenroRia.Services
                 try
                 {
 
+                    // A non-success status, or a reply that is not valid JSON, returns "error". The
+                    // parsed result itself is not used.
+                    if (!res.IsSuccessStatusCode)
+                        return "error";
                     string stringData = await res.Content.ReadAsStringAsync();
-                    // The result is not used. Parsing only makes a reply that is not valid JSON
-                    // return "error". The status code is never checked, so a JSON error body comes
-                    // back as is.
                     ResponseTransactionNexi result = JsonConvert.DeserializeObject<ResponseTransactionNexi>(stringData);
                     return stringData;
                 }
@@ -204,7 +205,7 @@ namespace zenroRia.Services
                 httpClient.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", _token.access);
 
                 var content = new StringContent("", Encoding.GetEncoding(1252), "application/json");
-                var response = httpClient.PostAsync(_url + "/transactionintent", content);
+                var response = httpClient.PostAsync(_url + "transactionintent", content);
 
                 if (response.Result.IsSuccessStatusCode)
                 {
