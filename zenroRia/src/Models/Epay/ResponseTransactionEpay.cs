@@ -20,7 +20,7 @@ namespace zenroRia.Models.Epay
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         /// <summary>
         /// Transaction is a nested object here but a string in the intent response. The same
         /// payload will not bind to both classes.

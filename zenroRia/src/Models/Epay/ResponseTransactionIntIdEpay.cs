@@ -3,8 +3,7 @@ using static zenroRia.Models.Epay.EnumsEpay;
 namespace zenroRia.Models.Epay
 {
     /// <summary>
-    /// Response that carries a TransactionList. Here CustomerPhone is a string, whereas the other
-    /// responses use int?.
+    /// Response that carries a TransactionList.
     /// </summary>
     public class ResponseTransactionIntIDEpay
     {

@@ -22,7 +22,7 @@ namespace zenroRia.Models.Epay
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public string Transaction { get; set; }
         public string InitialTransaction { get; set; }
         public string TransactionId { get; set; }

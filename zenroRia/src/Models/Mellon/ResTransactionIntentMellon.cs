@@ -25,7 +25,7 @@ namespace zenroRia.Models.Mellon
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public string TransactionDetailId { get; set; }
         public TransactionDetailMellon Transaction { get; set; }
         public string InitialTransaction { get; set; }

@@ -11,7 +11,7 @@ namespace zenroRia.Models.Mellon
         public int Result { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public TransactionDetailMellon Transaction { get; set; }
         public TransactionDetailMellon InitialTransaction { get; set; }
         public string Timestamp { get; set; }

@@ -21,11 +21,7 @@ namespace zenroRia.Models.Mellon
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        /// <summary>
-        /// An int holds at most 2,147,483,647 and drops leading zeros, so such numbers cannot
-        /// round-trip.
-        /// </summary>
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public string Transaction { get; set; }
         public string InitialTransaction { get; set; }
         public string TransactionId { get; set; }

@@ -52,7 +52,7 @@ namespace zenroRia.Models.Mellon
         public string CustomerEmail { get; set; }
 
         [JsonPropertyName("CustomerPhone")]
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
 
         [JsonPropertyName("Timeout")]
         public int? Timeout { get; set; }

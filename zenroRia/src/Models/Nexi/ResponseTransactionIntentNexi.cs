@@ -22,7 +22,7 @@ namespace zenroRia.Models.Nexi
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public string Transaction { get; set; }
         public string InitialTransaction { get; set; }
         public string TransactionId { get; set; }
@@ -56,7 +56,7 @@ namespace zenroRia.Models.Nexi
         public string CustomerReference { get; set; }
         public string Terminal { get; set; }
         public string CustomerEmail { get; set; }
-        public int? CustomerPhone { get; set; }
+        public string CustomerPhone { get; set; }
         public TransactionDetailNexi Transaction { get; set; }
         public string InitialTransaction { get; set; }
         public string TransactionId { get; set; }
