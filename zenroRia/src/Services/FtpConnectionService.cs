@@ -97,10 +97,10 @@ namespace zenroRia.Services
                     string line = reader.ReadLine();
                     while (line != null)
                     {
-                        // The download side matches ".ok" exactly, case-sensitive, regardless of
-                        // _extTrigger. The invoice name swaps the extension: "inv1.ok" becomes
-                        // "inv1.xml" when _extFile is "xml".
-                        if (Path.GetExtension(line) == ".ok")
+                        // The download side matches "." + _extTrigger exactly, case-sensitive. The
+                        // invoice name swaps the extension: "inv1.ok" becomes "inv1.xml" when
+                        // _extFile is "xml".
+                        if (Path.GetExtension(line) == "." + _extTrigger)
                         {
                             string fileName = Path.GetFileName(line);
                             triggerFiles.Add(fileName);
@@ -140,7 +140,7 @@ namespace zenroRia.Services
                     string line = reader.ReadLine();
                     while (line != null)
                     {
-                        if (Path.GetExtension(line) == ".ok")
+                        if (Path.GetExtension(line) == "." + _extTrigger)
                         {
                             string fileName = Path.GetFileName(line);
                             tcpTriggerFiles.Add(fileName);
