@@ -15,6 +15,7 @@ public class InvoiceServiceTests
     static InvoiceModel Invoice(DateTime date, string number, MyDataStatus status = MyDataStatus.OkMyData) => new()
     {
         CompanyId = 1, Date = date, ReceivedDate = date, InvoiceSeries = "Α", InvoiceNumber = number, InvoiceType = "1.1", Status = status,
+        Mark = 400000000000000 + int.Parse(number),
         Issuer = new() { VatNumber = "094000001", Name = "Εκδότης" }, CounterPart = new() { VatNumber = "800000002", Name = "Πελάτης" },
         Details = [new() { LineNum = 1, NetValue = 100, VatAmount = 24 }, new() { LineNum = 2, NetValue = 50, VatAmount = 12, WithHeldAmount = 20 }],
         Errors = [new() { ErrorCode = "101", ErrorMessage = "λάθος" }],
@@ -59,6 +60,7 @@ public class InvoiceServiceTests
         var invoice = service.GetInvoiceDetails(invoices[1].Id);
         Assert.Equal([1, 2], invoice.Details.Select(d => d.LineNum).Order());
         Assert.Equal(("2", "Πελάτης", 166m), (invoice.InvoiceNumber, invoice.CounterPart.Name, invoice.InvoiceSum));
+        Assert.Equal("2", new InvoiceDatabase(new InvoiceContext()).GetInvoiceByMark(invoices[1].Mark)?.InvoiceNumber);
     }
 
     [Fact]

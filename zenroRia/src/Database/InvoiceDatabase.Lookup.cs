@@ -72,7 +72,7 @@ namespace zenroRia.Database
         public InvoiceModel? GetInvoiceByMark(long Mark)
         {
             InvoiceContext context = new();
-            InvoiceModel invoice = context.Invoices.Find(Mark);
+            InvoiceModel invoice = context.Invoices.FirstOrDefault(x => x.Mark == Mark);
 
             return invoice;
         }
