@@ -392,11 +392,13 @@ namespace zenroRia.Views
             return invoices;
         }
         /// <summary>
-        /// Requires invoiceLogDataGridView to have a current row and _selectedInvoice to be set. If
-        /// neither holds, the method throws instead of returning null.
+        /// Requires _selectedInvoice to be set. With no current row in invoiceLogDataGridView it
+        /// returns null.
         /// </summary>
         private LogEventModel GetSelectedLogEvent()
         {
+            if (invoiceLogDataGridView.CurrentRow == null)
+                return null;
             var id = Convert.ToInt64(invoiceLogDataGridView.CurrentRow.Cells[0].Value.ToString());
             invoiceLogDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 
@@ -404,6 +406,8 @@ namespace zenroRia.Views
         }
         private LogEventModel GetSelectedTritonLogEvent()
         {
+            if (invoiceTritonLogDataGridView.CurrentRow == null)
+                return null;
             var id = Convert.ToInt64(invoiceTritonLogDataGridView.CurrentRow.Cells[0].Value.ToString());
             invoiceTritonLogDataGridView.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 
@@ -647,7 +651,7 @@ namespace zenroRia.Views
                 {
                     invoiceDataGridView.DataSource = null;
                 }
-                Cursor = Cursors.Default;
+                Invoke(new MethodInvoker(() => Cursor = Cursors.Default));
                 return;
             }
             if (_selectedCompany != null)
@@ -688,23 +692,26 @@ namespace zenroRia.Views
                 invoiceDataGridView.Refresh();
             }
 
-            try
+            Invoke(new MethodInvoker(() =>
             {
-                if (invoiceDataGridView.CurrentCell != null)
+                try
                 {
-                    // Tries to move the current cell to row CurrentRow. If that index is out of
-                    // range, the catch falls back to the first row.
-                    invoiceDataGridView.CurrentCell = invoiceDataGridView.Rows[CurrentRow].Cells[0];
-                    invoiceDataGridView.Rows[CurrentRow].Selected = true;
+                    if (invoiceDataGridView.CurrentCell != null)
+                    {
+                        // Tries to move the current cell to row CurrentRow. If that index is out of
+                        // range, the catch falls back to the first row.
+                        invoiceDataGridView.CurrentCell = invoiceDataGridView.Rows[CurrentRow].Cells[0];
+                        invoiceDataGridView.Rows[CurrentRow].Selected = true;
+                    }
                 }
-            }
-            catch
-            {
-                if (invoiceDataGridView.Rows.Count > 0)
+                catch
                 {
-                    invoiceDataGridView.CurrentCell = invoiceDataGridView.Rows[0].Cells[0];
+                    if (invoiceDataGridView.Rows.Count > 0)
+                    {
+                        invoiceDataGridView.CurrentCell = invoiceDataGridView.Rows[0].Cells[0];
+                    }
                 }
-            }
+            }));
 
             // Refreshes the log grid and totals before the old selection and scroll are restored.
             // Restoring fails silently when the saved index is -1 or past the new row count.

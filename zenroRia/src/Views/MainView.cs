@@ -474,7 +474,7 @@ namespace zenroRia.Views
             _totalInvoicePages = (int)Math.Ceiling(_totalInvoices / 100.00f);
 
             if (_totalInvoicePages == 0)
-                curentInvPageTextBox.Enabled = false;
+                Invoke(new MethodInvoker(() => curentInvPageTextBox.Enabled = false));
             else
             {
                 // The page text box is touched through Invoke, so the form's window handle must
@@ -708,9 +708,8 @@ namespace zenroRia.Views
                 foreach (string line in content)
                 {
                     string[] lineArray = line.Split(';');
-                    // Non-key lines are skipped, but a line with no ';' at all has no field 1 and
-                    // throws, which the catch below turns into an early return for the whole file.
-                    if (lineArray[1] != "1")
+                    // Non-key lines, and lines with no ';' at all (such as a blank line), are skipped.
+                    if (lineArray.Length < 2 || lineArray[1] != "1")
                     {
                         continue;
                     }
