@@ -1,7 +1,8 @@
 namespace zenroRia.Models;
 
 /// <summary>
-/// Database and TCP connection settings. Ports are held as strings and are not validated here.
+/// Database and TCP connection settings, and the password asked for before a company is deleted
+/// (config.json may set another). Ports are held as strings and are not validated here.
 /// </summary>
 public class SettingsModel
 {
@@ -15,4 +16,6 @@ public class SettingsModel
 
     public string TCPServer { get; set; }
     public string TCPPort { get; set; }
+
+    public string DeleteCompanyPassword { get; set; } = "elanvarel";
 }

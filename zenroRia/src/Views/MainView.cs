@@ -406,7 +406,7 @@ namespace zenroRia.Views
             DeleteCompany deleteCompany = new DeleteCompany();
             if (deleteCompany.ShowDialog() == DialogResult.Yes)
             {
-                if (deleteCompany._password == "elanvarel")
+                if (deleteCompany._password == SettingsService.GetSettingsFromJson().DeleteCompanyPassword)
                 {
                     // The company, its invoices and its log events are deleted in three separate
                     // calls, so a failure in the middle leaves some of them behind.
